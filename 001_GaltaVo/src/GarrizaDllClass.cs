@@ -533,6 +533,9 @@ namespace GaltaVo
 
                 try
                 {
+                    // Bytes 1 to 16 carry the text, space-padded, as GARRIZA_LocationGet reads it.
+                    string text = Location.PadRight(MFR_LOCATION_COMMAND_LENGTH - 1);
+                    for (int charIndex = 1; charIndex < MFR_LOCATION_COMMAND_LENGTH; charIndex++) data[charIndex] = Convert.ToByte(text[charIndex - 1]);
                     System.Threading.Thread.Sleep(COMMAND_REPEAT_DELAY);
                     Result = (int)UsbAdapter.i2cWrite(address, MFR_LOCATION_COMMAND, MFR_LOCATION_COMMAND_LENGTH, data);
                     System.Threading.Thread.Sleep(COMMAND_REPEAT_DELAY);
