@@ -68,7 +68,7 @@ namespace DorvaLix
             {
                 if (gui_EepromInfo[i].Exist == true)
                 {
-                    lbd_DllClass.LBD_ClearFaults(gui_EepromInfo[i].Address);
+                    garriza_DllClass.GARRIZA_ClearFaults(gui_EepromInfo[i].Address);
                     gui_EepromInfo[i].LastError = 0;
                     gui_EepromInfo[i].LastStatus = 0;
                     gui_EepromInfoTemp[i].LastError = 0;
@@ -552,7 +552,7 @@ namespace DorvaLix
             bool ok = GUI_ADCountVoltProgramming(ps_number, gui_EepromInfoTemp[ps_number].VoltMax, out value);
             if (ok == true)
             {
-                res = lbd_DllClass.LBD_VotageMaxSet(gui_EepromInfoTemp[ps_number].Address, value);
+                res = garriza_DllClass.GARRIZA_VotageMaxSet(gui_EepromInfoTemp[ps_number].Address, value);
             }
             if (res == 0)
             {
@@ -560,7 +560,7 @@ namespace DorvaLix
             }
             if (ok == true)
             {
-                res = lbd_DllClass.LBD_VotageDefSet(gui_EepromInfoTemp[ps_number].Address, value);
+                res = garriza_DllClass.GARRIZA_VotageDefSet(gui_EepromInfoTemp[ps_number].Address, value);
             }
 
             // A return of 0 means both writes succeeded. If the maximum write failed, its nonzero
@@ -736,11 +736,11 @@ namespace DorvaLix
         {
             if (gui_EepromInfoTemp[psaddress].FilterStatus == true)
             {
-                lbd_DllClass.LBD_FilterOn(gui_EepromInfoTemp[psaddress].Address);
+                garriza_DllClass.GARRIZA_FilterOn(gui_EepromInfoTemp[psaddress].Address);
             }
             else
             {
-                lbd_DllClass.LBD_FilterOff(gui_EepromInfoTemp[psaddress].Address);
+                garriza_DllClass.GARRIZA_FilterOff(gui_EepromInfoTemp[psaddress].Address);
             }
         }
 
@@ -803,11 +803,11 @@ namespace DorvaLix
             {
                 if (gui_EepromInfoTemp[gui_PSSelected].OutputStatus == true)
                 {
-                    lbd_DllClass.LBD_DeviceOn(gui_EepromInfoTemp[gui_PSSelected].Address);
+                    garriza_DllClass.GARRIZA_DeviceOn(gui_EepromInfoTemp[gui_PSSelected].Address);
                 }
                 else
                 {
-                    lbd_DllClass.LBD_DeviceOff(gui_EepromInfoTemp[gui_PSSelected].Address);
+                    garriza_DllClass.GARRIZA_DeviceOff(gui_EepromInfoTemp[gui_PSSelected].Address);
                 }
             }
             else

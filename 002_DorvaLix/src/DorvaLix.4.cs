@@ -272,7 +272,7 @@ namespace DorvaLix
 
         /// <summary>
         /// Builds one group-command entry per checked, enabled supply, packed from index 0. The
-        /// count goes to pss. Returns ERROR_NONE only if every checked supply passes
+        /// count goes to pss. Returns GUI_GRCOM_ERROR_SUCCESS only if every checked supply passes
         /// GUI_GroupSettingsCheck and all share the same default voltage.
         /// </summary>
         private int GUI_GroupCommandConditionsCheck(out int pss)
@@ -280,7 +280,7 @@ namespace DorvaLix
             byte i;
             int error;
 
-            error = ERROR_NONE;
+            error = GUI_GRCOM_ERROR_SUCCESS;
 
             pss = 0;
 
@@ -319,7 +319,7 @@ namespace DorvaLix
                         // whole group. Voltages are converted only while no error has been seen.
                         GUI_GroupSettingsCheck(i, ref error);
 
-                        if (error == ERROR_NONE)
+                        if (error == GUI_GRCOM_ERROR_SUCCESS)
                         {
                             GUI_ADCountVoltProgramming(i, gui_EepromInfoTemp[i].VoltMax, out ushort voltage);
                             // Swaps the two bytes of the AD count before storing it, e.g. 0x1234
@@ -337,7 +337,7 @@ namespace DorvaLix
                 }
             }
 
-            if (error == ERROR_NONE)
+            if (error == GUI_GRCOM_ERROR_SUCCESS)
             {
                 // Comparing the byte-swapped values gives the same result as comparing the raw
                 // counts, since the swap is one-to-one.
@@ -345,7 +345,7 @@ namespace DorvaLix
                 {
                     if (gui_GroupCommandStruct[i].volt_def != gui_GroupCommandStruct[0].volt_def)
                     {
-                        error = ERROR_LP_MULTI_CONTROL_NO_EQUAL_VOLT;
+                        error = GUI_GRCOM_ERROR_VOLT;
                     }
                 }
             }
@@ -359,7 +359,7 @@ namespace DorvaLix
             int error;
             bool stat0 = true;
             // Messages are indexed by the error code. The order must match the ERROR_* values,
-            // with ERROR_NONE at the success text.
+            // with GUI_GRCOM_ERROR_SUCCESS at the success text.
             string[] SettingsOpEndStrings = {
         "Multi supply control succeed",
         "Multi supply control error. \nMulti supply control possible for 2 or 3 supplies only ",
@@ -374,7 +374,7 @@ namespace DorvaLix
             // saved tab values are left unchanged.
             error = GUI_GroupCommandConditionsCheck(out pss);
 
-            if (error != ERROR_NONE)
+            if (error != GUI_GRCOM_ERROR_SUCCESS)
             {
                 MessageBox.Show(SettingsOpEndStrings[error], "");
                 stat0 = false;
@@ -427,7 +427,7 @@ namespace DorvaLix
                     this.gui_TabGroupCheckBoxesStatus[i, 1] = gui_GroupTabChecBoxes[i, (int)CHECKBOXES.PS_GROUP_CONTROL_CB].Checked;
                     gui_EepromInfoTemp[i].OutputStatus = gui_GroupTabChecBoxes[i, (int)CHECKBOXES.OUTPUT_GROUP_TAB_CB].Checked;
                 }
-                MessageBox.Show(SettingsOpEndStrings[ERROR_NONE], "");
+                MessageBox.Show(SettingsOpEndStrings[GUI_GRCOM_ERROR_SUCCESS], "");
             }
             // Cleared on every path, whether the save succeeded or failed.
             gui_GroupSaveStatus = false;

@@ -629,7 +629,7 @@ namespace DorvaLix
                 gui_StatusChange.ConnectionChange[i] = false;
                 gui_StatusChange.ExistsChange[i] = false;
             }
-            if ((lbd_DllClass.LBD_ChangeStatusGet(ref gui_StatusChange, ref connect_chng, ref exists_ching) == 0) && (connect_chng | exists_ching))
+            if ((garriza_DllClass.GARRIZA_ChangeStatusGet(ref gui_StatusChange, out connect_chng, out exists_ching) == 0) && (connect_chng | exists_ching))
             {
                 // Connection and Exists are copied for all 16 supplies together, not only the
                 // changed ones. The info refresh then runs once.

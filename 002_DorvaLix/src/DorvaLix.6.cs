@@ -4,8 +4,6 @@ namespace DorvaLix
     using System.IO.Ports;
     using System.Windows.Forms;
 
-    using LbdDll;
-
     public partial class DorvaLix : Form
     {
         /// <summary>

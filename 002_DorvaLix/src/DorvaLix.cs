@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using System.Diagnostics;
 using System.Drawing;
 using System.Threading;
-using C_Functions;
 using GaltaVo;
 
 namespace DorvaLix
@@ -24,6 +23,30 @@ namespace DorvaLix
              TEMPERATURE = 4
          }
 
+         /// <summary>
+         /// Check box columns of the group tab: 0 output on, 1 save.
+         /// </summary>
+         enum CHECKBOXES {
+             OUTPUT_GROUP_TAB_CB = 0,
+             PS_GROUP_CONTROL_CB = 1
+         }
+
+         /// <summary>
+         /// The group tab's default and maximum voltage columns.
+         /// </summary>
+         enum EDITBOXES {
+             VOLT_GROUP_TAB_ED = 2,
+             CURR_GROUP_TAB_ED = 3
+         }
+
+         /// <summary>
+         /// Settings operations run by the Supply tab's buttons.
+         /// </summary>
+         enum BUTTON_OPERATIONS {
+             SHOW_SETTINGS_BN = GUI_EEPROM_GROUPBOX_ENABLE,
+             CANCEL_BN = GUI_EDITS_OPERATION_SHOWDATA
+         }
+
          #endregion
          #region Definitions
 
@@ -33,8 +56,8 @@ namespace DorvaLix
          /// </summary>
          const int GUI_PS_ADDRESS_NUMBER                    = 16;
 
-         LbdDllClass lbd_DllClass = new LbdDllClass();
-         LbdDllClass.STATUS_CHANGE gui_StatusChange;
+         GarrizaDllClass garriza_DllClass = new GarrizaDllClass();
+         GarrizaDllClass.STATUS_CHANGE gui_StatusChange;
 
          const int GUI_STATUS_ERRORS_NUMBER                 = 8;
 
@@ -45,6 +68,15 @@ namespace DorvaLix
          /// enum member past TEMPERATURE requires updating this count.
          /// </summary>
          const Byte GUI_MEASUREMENT_EDITS_NUMBER            = (Byte)GUI_MSM_EDITS_OUTPUT.TEMPERATURE + 1;
+
+         /// <summary>
+         /// Measurement columns as GUI_EditsBuild lays them out.
+         /// </summary>
+         const int GUI_MEASUR_COL_MODEL                     = 0;
+         const int GUI_MEASUR_COL_ADR                       = 1;
+         const int GUI_MEASUR_COL_VOLT                      = 2;
+         const int GUI_MEASUR_COL_CURR                      = 3;
+         const int GUI_MEASUR_COL_TEMP                      = 4;
 
          const int GUI_DLL_PSTYPES_NUMBER                   = 8;
 
@@ -144,9 +176,9 @@ namespace DorvaLix
          /// The trackbar scale factor. For example, a position of 125 with a factor of 10 stands
          /// for 12.5.
          /// </summary>
-         double gui_SetTabTrakCoeff = 10;
+         float gui_SetTabTrakCoeff = 10;
 
-         LbdDllClass.GROUP_COMMAND[] gui_GroupCommandStruct = new LbdDllClass.GROUP_COMMAND[GUI_PS_ADDRESS_NUMBER];
+         GarrizaDllClass.GROUP_COMMAND[] gui_GroupCommandStruct = new GarrizaDllClass.GROUP_COMMAND[GUI_PS_ADDRESS_NUMBER];
          /// <summary>
          /// Per address, this holds the checkbox states and text-box values for a group command.
          /// The second dimension has two entries each.
@@ -526,8 +558,15 @@ namespace DorvaLix
              using (Process currentProcess = Process.GetCurrentProcess())
              {
                  // RealTime priority needs suitable process rights. Without them Windows grants a
-                 // lower class without throwing, so the form may run at High priority.
-                 currentProcess.PriorityClass = ProcessPriorityClass.RealTime;
+                 // lower class without throwing, so the form may run at High priority; Mono throws
+                 // instead, and the refusal is let pass the same way.
+                 try
+                 {
+                     currentProcess.PriorityClass = ProcessPriorityClass.RealTime;
+                 }
+                 catch (System.ComponentModel.Win32Exception)
+                 {
+                 }
              }
 
              // The control lookup arrays are filled before any code indexes them by address. The
@@ -568,12 +607,12 @@ namespace DorvaLix
              // below depend on it.
              GUI_PSInfoPrepare();
 
-             lbd_DllClass.LBD_DllVersionGet(out dllVersion);
+             garriza_DllClass.GARRIZA_DllVersionGet(out dllVersion);
              ed_DllVersion.Text = "Power Supply DLL Version: " + dllVersion;
 
              // A zero result means the adapter was found. Any other value is treated as "device
              // not found"; the code does not tell different failure codes apart.
-             result = lbd_DllClass.LBD_DeviceInitialize(100, false);
+             result = garriza_DllClass.GARRIZA_DeviceInitialize(100, false);
              bool deviceFound = (result == 0);
 
              if (deviceFound)
@@ -594,7 +633,7 @@ namespace DorvaLix
 
                  // This runs after the operations timer has started, so timer ticks may already be
                  // using the adapter while this loop is polling.
-                 result = lbd_DllClass.LBD_ChangeStatusGet(ref gui_StatusChange, ref statusFlagFirst, ref statusFlagSecond);
+                 result = garriza_DllClass.GARRIZA_ChangeStatusGet(ref gui_StatusChange, out statusFlagFirst, out statusFlagSecond);
                  int attempts = 0;
                  // The first change-status read is retried. Five non-zero results in a row make
                  // the loop end with deviceFound false, and the constructor then takes the "Device
@@ -604,7 +643,7 @@ namespace DorvaLix
                      // The post-increment compares the old count. Retries happen at counts 0
                      // through 3, and the fifth non-zero result gives up.
                      if (attempts++ > 3) { deviceFound = false; }
-                     else { result = lbd_DllClass.LBD_ChangeStatusGet(ref gui_StatusChange, ref statusFlagFirst, ref statusFlagSecond); }
+                     else { result = garriza_DllClass.GARRIZA_ChangeStatusGet(ref gui_StatusChange, out statusFlagFirst, out statusFlagSecond); }
                  }
              }
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using DorvaLix;
-using MyCSExtensions;
 using USB_Adapter_Driver;
 
 namespace DorvaLix

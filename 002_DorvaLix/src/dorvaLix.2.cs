@@ -52,7 +52,7 @@ namespace DorvaLix
                 cb_PSSelectPS.SelectedIndex = -1;
                 cb_PSSelectMS.SelectedIndex = -1;
 
-                for (j = 0; j < GUI_PS_COUNT; j++)
+                for (j = 0; j < GUI_PS_ADDRESS_NUMBER; j++)
                 {
                     GUI_EepromInfoEmpty(ref gui_EepromInfo[j]);
                     GUI_EepromInfoEmpty(ref gui_EepromInfoTemp[j]);
@@ -62,7 +62,7 @@ namespace DorvaLix
                     gui_EepromInfo[gui_ConnectionsNumber].Address = (byte)(j + 16);
                     // A unit counts as present only if reading its serial number succeeds. The
                     // serial read into SN is thrown away.
-                    if (lbd_DllClass.LBD_SerialNumberGet(gui_EepromInfo[gui_ConnectionsNumber].Address, ref SN) == (int)LBD_RESULT.LBD_OK)
+                    if (garriza_DllClass.GARRIZA_SerialNumberGet(gui_EepromInfo[gui_ConnectionsNumber].Address, out SN) == (int)LBD_RESULT.LBD_OK)
                     {
                         // The method returns true as soon as at least one unit answers.
                         exit_code = true;
@@ -79,7 +79,7 @@ namespace DorvaLix
                     gui_ConnectionsNumber++;
                 }
                 gui_ApplicationOn = false;
-                for (i = 0; i < GUI_PS_COUNT; i++)
+                for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
                 {
                     // Both operation codes are offsets from GUI_CONNECTION_CHECK_CYCLE. CYCLE-2
                     // sets edit-box visibility and CYCLE+14 sets group-box visibility, both from
@@ -117,7 +117,7 @@ namespace DorvaLix
                     gui_SetGroupBoxStatus = true;
                 }
                 GUI_SetGroupBoxEnable();
-                for (i = 0; i < GUI_PS_COUNT; i++)
+                for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
                 {
                     // Copies the freshly probed info into the Temp array that the display and
                     // polling code read. This happens after the visibility updates above.
@@ -150,7 +150,7 @@ namespace DorvaLix
             byte j = 0;
             string add;
 
-            for (j = 0; j < GUI_PS_COUNT; j++)
+            for (j = 0; j < GUI_PS_ADDRESS_NUMBER; j++)
             {
                 GUI_AddressConvertToString(j, out add);
                 
@@ -182,7 +182,7 @@ namespace DorvaLix
             // This count is rebuilt from gui_StatusChange.Exists for every slot, not only for
             // slots that changed.
             gui_ConnectionsOpen = 0;
-            for (j = 0; j < GUI_PS_COUNT; j++)
+            for (j = 0; j < GUI_PS_ADDRESS_NUMBER; j++)
             {
                 if (gui_StatusChange.Exists[j])
                 {
@@ -194,7 +194,7 @@ namespace DorvaLix
             }
            
 
-            for (i = 0; i < GUI_PS_COUNT; i++)
+            for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
             {
                 // Copies Temp into the main array, then refreshes the display, then copies back at
                 // the end. The first copy overwrites the Exist = false just set above with the
@@ -225,7 +225,7 @@ namespace DorvaLix
                 gui_SetGroupBoxStatus = true;
             }
             GUI_SetGroupBoxEnable();
-            for (i = 0; i < GUI_PS_COUNT; i++)
+            for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
             {
                 GUI_EepromInfoSend(gui_EepromInfo[i], ref gui_EepromInfoTemp[i]);
             }
@@ -250,63 +250,63 @@ namespace DorvaLix
             int dll_result = 0;
             
 
-            dll_result= lbd_DllClass.LBD_ManufDateGet(gui_EepromInfo[ps_number].Address, ref gui_EepromInfo[ps_number].ManufDate);
+            dll_result= garriza_DllClass.GARRIZA_ManufDateGet(gui_EepromInfo[ps_number].Address, out gui_EepromInfo[ps_number].ManufDate);
             if (dll_result == 0)
             {
-                dll_result = lbd_DllClass.LBD_ManufRevisionGet(gui_EepromInfo[ps_number].Address, ref gui_EepromInfo[ps_number].ManufRevision);
+                dll_result = garriza_DllClass.GARRIZA_ManufRevisionGet(gui_EepromInfo[ps_number].Address, out gui_EepromInfo[ps_number].ManufRevision);
             }
             if (dll_result == 0)
             {
-                dll_result = lbd_DllClass.LBD_CurrentMonitCoeffGet(gui_EepromInfo[ps_number].Address,
-                   ref gui_EepromInfo[ps_number].CoeffCurrent[(int)LBD_CURRMON.LBD_CURRMON_B],
-                   ref gui_EepromInfo[ps_number].CoeffCurrent[(int)LBD_CURRMON.LBD_CURRMON_T],
-                   ref gui_EepromInfo[ps_number].CoeffCurrent[(int)LBD_CURRMON.LBD_CURRMON_FS]);
+                dll_result = garriza_DllClass.GARRIZA_CurrentMonitCoeffGet(gui_EepromInfo[ps_number].Address,
+                   out gui_EepromInfo[ps_number].CoeffCurrent[(int)LBD_CURRMON.LBD_CURRMON_B],
+                   out gui_EepromInfo[ps_number].CoeffCurrent[(int)LBD_CURRMON.LBD_CURRMON_T],
+                   out gui_EepromInfo[ps_number].CoeffCurrent[(int)LBD_CURRMON.LBD_CURRMON_FS]);
 
             }
             if (dll_result == 0)
             {
-                dll_result = lbd_DllClass.LBD_TemperatureMonitCoeffGet(gui_EepromInfo[ps_number].Address,
-                    ref gui_EepromInfo[ps_number].CoeffTemp[(int)LBD_CURRMON.LBD_CURRMON_B],
-                    ref gui_EepromInfo[ps_number].CoeffTemp[(int)LBD_CURRMON.LBD_CURRMON_T],
-                    ref gui_EepromInfo[ps_number].CoeffTemp[(int)LBD_CURRMON.LBD_CURRMON_FS]);
+                dll_result = garriza_DllClass.GARRIZA_TemperatureMonitCoeffGet(gui_EepromInfo[ps_number].Address,
+                    out gui_EepromInfo[ps_number].CoeffTemp[(int)LBD_CURRMON.LBD_CURRMON_B],
+                    out gui_EepromInfo[ps_number].CoeffTemp[(int)LBD_CURRMON.LBD_CURRMON_T],
+                    out gui_EepromInfo[ps_number].CoeffTemp[(int)LBD_CURRMON.LBD_CURRMON_FS]);
             }
             if (dll_result == 0)
             {
-                dll_result = lbd_DllClass.LBD_VoltMonitCoeffGet(gui_EepromInfo[ps_number].Address,
-                    ref gui_EepromInfo[ps_number].CoeffVoltMon[(int)LBD_CURRMON.LBD_CURRMON_B],
-                    ref gui_EepromInfo[ps_number].CoeffVoltMon[(int)LBD_CURRMON.LBD_CURRMON_T],
-                    ref gui_EepromInfo[ps_number].CoeffVoltMon[(int)LBD_CURRMON.LBD_CURRMON_FS]);
+                dll_result = garriza_DllClass.GARRIZA_VoltMonitCoeffGet(gui_EepromInfo[ps_number].Address,
+                    out gui_EepromInfo[ps_number].CoeffVoltMon[(int)LBD_CURRMON.LBD_CURRMON_B],
+                    out gui_EepromInfo[ps_number].CoeffVoltMon[(int)LBD_CURRMON.LBD_CURRMON_T],
+                    out gui_EepromInfo[ps_number].CoeffVoltMon[(int)LBD_CURRMON.LBD_CURRMON_FS]);
             }
             if (dll_result == 0)
             {
-                dll_result = lbd_DllClass.LBD_VoltProgrCoeffGet(gui_EepromInfo[ps_number].Address,
-                    ref gui_EepromInfo[ps_number].CoeffVoltProgr[(int)LBD_CURRMON.LBD_CURRMON_B],
-                    ref gui_EepromInfo[ps_number].CoeffVoltProgr[(int)LBD_CURRMON.LBD_CURRMON_T],
-                    ref gui_EepromInfo[ps_number].CoeffVoltProgr[(int)LBD_CURRMON.LBD_CURRMON_FS]);
+                dll_result = garriza_DllClass.GARRIZA_VoltProgrCoeffGet(gui_EepromInfo[ps_number].Address,
+                    out gui_EepromInfo[ps_number].CoeffVoltProgr[(int)LBD_CURRMON.LBD_CURRMON_B],
+                    out gui_EepromInfo[ps_number].CoeffVoltProgr[(int)LBD_CURRMON.LBD_CURRMON_T],
+                    out gui_EepromInfo[ps_number].CoeffVoltProgr[(int)LBD_CURRMON.LBD_CURRMON_FS]);
 
             }
             if (dll_result == 0)
             {
-                dll_result = lbd_DllClass.LBD_IDGet(gui_EepromInfo[ps_number].Address, ref gui_EepromInfo[ps_number].ID);
+                dll_result = garriza_DllClass.GARRIZA_IDGet(gui_EepromInfo[ps_number].Address, out gui_EepromInfo[ps_number].ID);
             }
             if (dll_result == 0)
             {
-                dll_result = lbd_DllClass.LBD_LocationGet(gui_EepromInfo[ps_number].Address, ref gui_EepromInfo[ps_number].Location);
+                dll_result = garriza_DllClass.GARRIZA_LocationGet(gui_EepromInfo[ps_number].Address, out gui_EepromInfo[ps_number].Location);
             }
             if (dll_result == 0)
             {
-                dll_result = lbd_DllClass.LBD_ModelGet(gui_EepromInfo[ps_number].Address, ref gui_EepromInfo[ps_number].ModelString, ref gui_EepromInfo[ps_number].ModelPower, ref gui_EepromInfo[ps_number].ModelVolt);
+                dll_result = garriza_DllClass.GARRIZA_ModelGet(gui_EepromInfo[ps_number].Address, out gui_EepromInfo[ps_number].ModelString, out gui_EepromInfo[ps_number].ModelPower, out gui_EepromInfo[ps_number].ModelVolt);
             }
 
             if (dll_result == 0)
             {
                 // Runs after ModelGet and before the revision read.
                 GUI_PSInfoFillFromMemory(ps_number);
-                dll_result = lbd_DllClass.LBD_RevisionGet(gui_EepromInfo[ps_number].Address, ref gui_EepromInfo[ps_number].Revision);
+                dll_result = garriza_DllClass.GARRIZA_RevisionGet(gui_EepromInfo[ps_number].Address, out gui_EepromInfo[ps_number].Revision);
             }
             if (dll_result == 0)
             {
-                dll_result=lbd_DllClass.LBD_SerialNumberGet(gui_EepromInfo[ps_number].Address, ref gui_EepromInfo[ps_number].SerialN);
+                dll_result=garriza_DllClass.GARRIZA_SerialNumberGet(gui_EepromInfo[ps_number].Address, out gui_EepromInfo[ps_number].SerialN);
             }
             // temp is shared by the default-voltage, max-voltage and nominal reads. The
             // programming coefficients must already be loaded, because these values are converted
@@ -314,24 +314,24 @@ namespace DorvaLix
             ushort temp = 0;
             if (dll_result == 0)
             {
-                // The conversion runs even if this read fails, in which case it uses the previous
-                // value of temp.
-                dll_result = lbd_DllClass.LBD_VotageDefGet(gui_EepromInfo[ps_number].Address, ref temp);
+                // The conversion runs even if this read fails, in which case it uses whatever the
+                // read left in temp.
+                dll_result = garriza_DllClass.GARRIZA_VotageDefGet(gui_EepromInfo[ps_number].Address, out temp);
                 GUI_DACountVoltProgramming(ps_number, temp,out gui_EepromInfo[ps_number].VoltDef);
             }
             if (dll_result == 0)
             {
-                dll_result = lbd_DllClass.LBD_VotageMaxGet(gui_EepromInfo[ps_number].Address, ref temp);
+                dll_result = garriza_DllClass.GARRIZA_VotageMaxGet(gui_EepromInfo[ps_number].Address, out temp);
                 GUI_DACountVoltProgramming(ps_number,temp,out gui_EepromInfo[ps_number].VoltMax);
             }
             if (dll_result == 0)
             {
-                dll_result = lbd_DllClass.LBD_OutputGet(gui_EepromInfo[ps_number].Address, ref gui_EepromInfo[ps_number].NominalString);
+                dll_result = garriza_DllClass.GARRIZA_OutputGet(gui_EepromInfo[ps_number].Address, out gui_EepromInfo[ps_number].NominalString);
                 
             }
             if (dll_result == 0)
             {
-                dll_result = lbd_DllClass.LBD_NominalOutputGet(gui_EepromInfo[ps_number].Address, ref temp);
+                dll_result = garriza_DllClass.GARRIZA_NominalOutputGet(gui_EepromInfo[ps_number].Address, out temp);
                 double port;
                 GUI_DACountVoltProgramming(ps_number, temp, out port);
                 // Rounds the converted nominal value half-up to a whole number. 11.6 gives 12 and
@@ -342,7 +342,7 @@ namespace DorvaLix
            
             // The filter is switched on whether or not the earlier reads succeeded. Its result
             // replaces dll_result, so the return value shows only the filter call.
-            dll_result = lbd_DllClass.LBD_FilterOn(gui_EepromInfo[ps_number].Address);
+            dll_result = garriza_DllClass.GARRIZA_FilterOn(gui_EepromInfo[ps_number].Address);
             gui_EepromInfo[ps_number].FilterStatus = true;
             cb_Filter02.Checked = true;
             // Only this unit's Temp entry is synced here, so the checkbox text reflects the filter
@@ -358,7 +358,7 @@ namespace DorvaLix
         /// </summary>
         private bool GUI_DllResultProcessing(int dll_result, out string msg)
         {   bool verify=true;
-            lbd_DllClass.LBD_ErrorCodToMessage(dll_result, out msg);
+            garriza_DllClass.GARRIZA_ErrorCodToMessage(dll_result, out msg);
 
            if(dll_result!=(int)GaltaVo.LBD_RESULT.LBD_OK)
            {
@@ -395,11 +395,11 @@ namespace DorvaLix
                 {
                     while (gui_ThreadStatusGetStatus)
                     {
-                        for (i = 0; i < GUI_PS_COUNT; i++)
+                        for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
                         {
                             if ((gui_EepromInfo[i].Connection) == ((byte)LBD_CONNECTION.LBD_CONNECTION_OPEN))
                             {
-                                if (lbd_DllClass.LBD_StatusGet(gui_EepromInfo[i].Address, ref gui_EepromInfo[i].Status) == (int)LBD_RESULT.LBD_OK)
+                                if (garriza_DllClass.GARRIZA_StatusGet(gui_EepromInfo[i].Address, out gui_EepromInfo[i].Status) == (int)LBD_RESULT.LBD_OK)
                                 {
                                     // Reports only transitions. LastStatus is updated after every
                                     // successful read, so an unchanged status does not fire
@@ -429,7 +429,7 @@ namespace DorvaLix
         private void GUI_StatusOperations(byte ps_number)
         {
             int err;
-            for (err = 0; err < GUI_ERROR_COUNT; err++)
+            for (err = 0; err < GUI_STATUS_ERRORS_NUMBER; err++)
             {
                 // Testing equality with ErrCode means every bit of a multi-bit code must be set.
                 if ((gui_EepromInfoTemp[ps_number].Status & gui_StatusErrors[err].ErrCode) == gui_StatusErrors[err].ErrCode)
@@ -499,7 +499,7 @@ namespace DorvaLix
         }
         /// <summary>
         /// Maps the eight status bits to their alarm texts. The index order sets the order in which
-        /// simultaneous alarms are checked. GUI_StatusOperations loops to GUI_ERROR_COUNT, so
+        /// simultaneous alarms are checked. GUI_StatusOperations loops to GUI_STATUS_ERRORS_NUMBER, so
         /// entries 0..7 must cover it.
         /// </summary>
         private void GUI_PSInfoPrepare()
@@ -533,7 +533,7 @@ namespace DorvaLix
           
 
             // This loop uses a fixed bound of 8 for gui_InformationMatrix, separate from
-            // GUI_ERROR_COUNT.
+            // GUI_STATUS_ERRORS_NUMBER.
             for (int errors = 0; errors < 8; errors++)
             {
 
@@ -585,7 +585,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
             // Refreshes the group box enable state and edit-box visibility for all slots when the
             // page is entered, then shows the selected unit's settings only if one is selected.
             GUI_SetGroupBoxEnable();
-            for (byte i = 0; i < GUI_PS_COUNT; i++)
+            for (byte i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
             {
                 GUI_MeasurementEditsOperations(i, GUI_CONNECTION_CHECK_CYCLE - 2);
             }
@@ -606,7 +606,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
         }
         private void GUI_EditsOperationVisible(byte ps_number)
         {
-            for (int e = 0; e < GUI_MEASUREMENT_COL_COUNT; e++)
+            for (int e = 0; e < GUI_MEASUREMENT_EDITS_NUMBER; e++)
             {
                 if (gui_EepromInfoTemp[ps_number].Exist)
                 {
@@ -708,7 +708,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
         /// </summary>
         private void GUI_EditsOperationEnable(byte ps_number)
         {
-            for (int e = GUI_MEASUR_COL_ADR; e < GUI_MEASUREMENT_COL_COUNT; e++)
+            for (int e = GUI_MEASUR_COL_ADR; e < GUI_MEASUREMENT_EDITS_NUMBER; e++)
             {
 
                 gui_MsmTabPSEditbox[ps_number, e].Enabled = gui_EepromInfoTemp[ps_number].Exist;
@@ -848,7 +848,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
             
             // The adapter's alert flag gates the per-unit status reads. No alert means no status
             // polling this cycle.
-            dll_result = lbd_DllClass.LBD_GetAlert(out PSalert);
+            dll_result = garriza_DllClass.GARRIZA_GetAlert(out PSalert);
             
             if (dll_result != (int)LBD_RESULT.LBD_OK)
             {
@@ -857,11 +857,11 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
 
             if (PSalert != 0)
             {
-                for (byte i = 0; i < (byte)GUI_PS_COUNT; i++)
+                for (byte i = 0; i < (byte)GUI_PS_ADDRESS_NUMBER; i++)
                 {
                     if (gui_EepromInfoTemp[i].Exist)
                     {
-                        dll_result = lbd_DllClass.LBD_StatusGet(gui_EepromInfoTemp[i].Address, ref gui_EepromInfoTemp[i].Status);
+                        dll_result = garriza_DllClass.GARRIZA_StatusGet(gui_EepromInfoTemp[i].Address, out gui_EepromInfoTemp[i].Status);
                         if (dll_result != (int)LBD_RESULT.LBD_OK)
                         {
                             // A failed status read ends the whole scan, so units after this one
@@ -905,7 +905,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
             {
                 ushort Y = 0;
 
-                dll_result = lbd_DllClass.LBD_CurVotageGet(gui_EepromInfoTemp[ps_number].Address, ref Y);
+                dll_result = garriza_DllClass.GARRIZA_CurVotageGet(gui_EepromInfoTemp[ps_number].Address, out Y);
                 if(dll_result==(int)LBD_RESULT.LBD_OK){
                     GUI_DACountVoltMonitoring(ps_number,Y,out gui_CurrentData[ps_number].Volt);
 
@@ -926,7 +926,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
             if (dll_result == (int)LBD_RESULT.LBD_OK)
             {
                 ushort Y = 0;
-                dll_result = lbd_DllClass.LBD_CurCurrentGet(gui_EepromInfoTemp[ps_number].Address, ref Y);
+                dll_result = garriza_DllClass.GARRIZA_CurCurrentGet(gui_EepromInfoTemp[ps_number].Address, out Y);
                 if(dll_result==(int)LBD_RESULT.LBD_OK){
                     GUI_DACountCurrent(ps_number,Y,out gui_CurrentData[ps_number].Curr);
 
@@ -943,7 +943,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
             if (dll_result == (int)LBD_RESULT.LBD_OK)
             {
                 ushort Y = 0;
-                dll_result = lbd_DllClass.LBD_CurTemperatureGet(gui_EepromInfoTemp[ps_number].Address, ref Y);
+                dll_result = garriza_DllClass.GARRIZA_CurTemperatureGet(gui_EepromInfoTemp[ps_number].Address, out Y);
                 if(dll_result==(int)LBD_RESULT.LBD_OK){
                
                     GUI_DACountTemperature(ps_number,Y,out gui_CurrentData[ps_number].Temperature);
@@ -970,7 +970,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
             byte ps_number;
             string dbg_row_data = "";
             int dll_result = 0;
-            for (ps_number = 0; ps_number < GUI_PS_COUNT; ps_number++)
+            for (ps_number = 0; ps_number < GUI_PS_ADDRESS_NUMBER; ps_number++)
             {
 
 
