@@ -57,6 +57,11 @@ namespace DorvaLix.Tests
             OnUi(() => Field<Button>(button).PerformClick());
         }
 
+        public string[] Alarms()
+        {
+            return OnUi(() => Field<ListBox>("lbox_Alarms").Items.Cast<string>().ToArray());
+        }
+
         public void Select(string tab)
         {
             OnUi(() => Field<TabControl>("cb_PSSelectMsm").SelectedTab = Field<TabPage>(tab));

@@ -491,14 +491,14 @@ namespace DorvaLix
                             GUI_TrakValueSet(gui_SetTabTraks[0], (int)(gui_EepromInfoTemp[ps_number].VoltDef * gui_SetTabTrakCoeff), out res);
                             gui_EepromInfoTemp[ps_number].VoltDef = res / gui_SetTabTrakCoeff;
                             gui_SetTabTraks[0].Value = res;
-                            gui_SetTabEdits[1].Text = gui_EepromInfoTemp[ps_number].VoltDef.ToString();
+                            gui_SetTabEdits[1].Text = gui_EepromInfoTemp[ps_number].VoltDef.ToString("F01");
 
                             // This repeats the default's round trip for the maximum, so both
                             // limits stay on the trackbar grid.
                             GUI_TrakValueSet(gui_SetTabTraks[1], (int)(gui_EepromInfoTemp[ps_number].VoltMax * gui_SetTabTrakCoeff), out res);
                             gui_EepromInfoTemp[ps_number].VoltMax = res / gui_SetTabTrakCoeff;
                             gui_SetTabTraks[1].Value = res;
-                            gui_SetTabEdits[2].Text = gui_EepromInfoTemp[ps_number].VoltMax.ToString();
+                            gui_SetTabEdits[2].Text = gui_EepromInfoTemp[ps_number].VoltMax.ToString("F01");
                             
                         }
                         #endregion

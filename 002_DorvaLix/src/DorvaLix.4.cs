@@ -259,8 +259,8 @@ namespace DorvaLix
             gui_EepromInfoTemp[gui_PSSelected].ShowEepromStatus = cb_ShowEeprom02.Checked;
             GUI_SettingsEditsOperations(gui_PSSelected, (int)BUTTON_OPERATIONS.SHOW_SETTINGS_BN);
 
-            // The label is chosen from gui_EepromInfo, not from the working copy written above.
-            if (gui_EepromInfo[gui_PSSelected].ShowEepromStatus)
+            // The label is chosen from the working copy written above.
+            if (gui_EepromInfoTemp[gui_PSSelected].ShowEepromStatus)
             {
                 cb_ShowEeprom02.Text = "Hide Scale and Coefficients";
             }
