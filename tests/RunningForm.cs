@@ -57,6 +57,14 @@ namespace DorvaLix.Tests
             OnUi(() => Field<Button>(button).PerformClick());
         }
 
+        /// <summary>
+        /// A click as the user makes it: the box toggles, then its Click handlers run.
+        /// </summary>
+        public void ClickBox(string checkBox)
+        {
+            OnUi(() => typeof(CheckBox).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<CheckBox>(checkBox), new object[] { EventArgs.Empty }));
+        }
+
         public string[] Alarms()
         {
             return OnUi(() => Field<ListBox>("lbox_Alarms").Items.Cast<string>().ToArray());

@@ -335,9 +335,11 @@ namespace DorvaLix
                 }
                 catch (Exception ex)
                 {
-                    // If the text does not parse, the error is shown but ok is left true and volt
-                    // is left at 0. The caller then treats the row as valid with 0 V.
+                    // Text that does not parse is shown as not valid and fails the check like an
+                    // empty field, so the row is not sent.
                     MessageBox.Show(ex.Message + "\nGUI_VoltEditCheck: Data not valid");
+                    error = 4;
+                    ok = false;
                 }
             
             return ok;
