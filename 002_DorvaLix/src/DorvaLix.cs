@@ -579,7 +579,7 @@ namespace DorvaLix
              gui_CurrentData = new CURRENT_DATA[GUI_PS_ADDRESS_NUMBER];
              gui_StatusErrors = new STATUS_ERRORS[GUI_STATUS_ERRORS_NUMBER];
 
-             // The status-change arrays must be allocated before LBD_ChangeStatusGet fills them by
+             // The status-change arrays must be allocated before GARRIZA_ChangeStatusGet fills them by
              // ref. There is one slot per address, 16 in all.
              gui_StatusChange.Connection = new Byte[GUI_PS_ADDRESS_NUMBER];
              gui_StatusChange.ConnectionChange = new bool[GUI_PS_ADDRESS_NUMBER];
