@@ -189,10 +189,13 @@ namespace USB_Adapter_Driver
 
         static byte[] FindRegister(List<string> lines, byte address, byte command)
         {
-            string line = lines.Find(l => LineIs(l, address, command));
-            byte lineAddress, lineCommand;
-            byte[] register;
-            return (line != null && ParseLine(line, out lineAddress, out lineCommand, out register)) ? register : null;
+            foreach (string line in lines)
+            {
+                byte lineAddress, lineCommand;
+                byte[] register;
+                if (ParseLine(line, out lineAddress, out lineCommand, out register) && lineAddress == address && lineCommand == command) return register;
+            }
+            return null;
         }
 
         /// <summary>
