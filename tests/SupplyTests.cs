@@ -145,6 +145,24 @@ namespace DorvaLix.Tests
         }
 
         [Fact]
+        public void SteppedVoltages_KeepTheirStepThroughATabSwitch()
+        {
+            Bus bus = new Bus("one_unit.bus");
+            using (RunningForm app = new RunningForm())
+            {
+                app.Click("bn_DefMinus02");
+                app.Click("bn_MaxMinus02a");
+                app.Select("Supply02");
+                app.Select("Measurements");
+                app.Click("bn_Save02");
+
+                RunningForm.WaitFor(() => bus.Line("10 21") != "10 21 FF 01");
+                Assert.Equal(new[] { "10 21 F6 01", "10 24 20 03" }, new[] { bus.Line("10 21"), bus.Line("10 24") });
+                Assert.Equal(new[] { "47.8", "54.8" }, new[] { app.Text("ed_PSVoltDef02"), app.Text("ed_PSVoltMax02") });
+            }
+        }
+
+        [Fact]
         public void FilterBox_WritesTheFilterRegister_AndFlipsItsText()
         {
             Bus bus = new Bus("one_unit.bus");

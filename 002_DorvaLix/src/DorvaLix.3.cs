@@ -490,14 +490,14 @@ namespace DorvaLix
                             // gives back the value it settled on in res. VoltDef is then rewritten
                             // from res, so the record holds exactly what the trackbar can show.
                             // Example: with a scale of 10, 23.97 V becomes 239 and then 23.9 V.
-                            GUI_TrakValueSet(gui_SetTabTraks[0], (int)(gui_EepromInfoTemp[ps_number].VoltDef * gui_SetTabTrakCoeff), out res);
+                            GUI_TrakValueSet(gui_SetTabTraks[0], (int)(float)(gui_EepromInfoTemp[ps_number].VoltDef * gui_SetTabTrakCoeff), out res);
                             gui_EepromInfoTemp[ps_number].VoltDef = res / gui_SetTabTrakCoeff;
                             gui_SetTabTraks[0].Value = res;
                             gui_SetTabEdits[1].Text = gui_EepromInfoTemp[ps_number].VoltDef.ToString("F01");
 
                             // This repeats the default's round trip for the maximum, so both
                             // limits stay on the trackbar grid.
-                            GUI_TrakValueSet(gui_SetTabTraks[1], (int)(gui_EepromInfoTemp[ps_number].VoltMax * gui_SetTabTrakCoeff), out res);
+                            GUI_TrakValueSet(gui_SetTabTraks[1], (int)(float)(gui_EepromInfoTemp[ps_number].VoltMax * gui_SetTabTrakCoeff), out res);
                             gui_EepromInfoTemp[ps_number].VoltMax = res / gui_SetTabTrakCoeff;
                             gui_SetTabTraks[1].Value = res;
                             gui_SetTabEdits[2].Text = gui_EepromInfoTemp[ps_number].VoltMax.ToString("F01");
@@ -588,7 +588,7 @@ namespace DorvaLix
             }
             else
             {
-                trk_VoltDef.Value = (int)(gui_EepromInfoTemp[gui_PSSelected].VoltDef * gui_SetTabTrakCoeff);
+                trk_VoltDef.Value = (int)(float)(gui_EepromInfoTemp[gui_PSSelected].VoltDef * gui_SetTabTrakCoeff);
             }
         }
 
@@ -620,7 +620,7 @@ namespace DorvaLix
                 }
                 else
                 {
-                    v = (int)(gui_EepromInfoTemp[gui_PSSelected].VoltMax * gui_SetTabTrakCoeff);
+                    v = (int)(float)(gui_EepromInfoTemp[gui_PSSelected].VoltMax * gui_SetTabTrakCoeff);
                     f = (float)v / gui_SetTabTrakCoeff;
                     trk_VoltDef.Value = v;
                     ed_PSVoltDef02.Text = f.ToString("F01");
@@ -673,7 +673,7 @@ namespace DorvaLix
                 }
                 else
                 {
-                    val_max = (int)(gui_EepromInfoTemp[gui_PSSelected].VoltDef * gui_SetTabTrakCoeff);
+                    val_max = (int)(float)(gui_EepromInfoTemp[gui_PSSelected].VoltDef * gui_SetTabTrakCoeff);
                     v = trk_VoltDef.Value / (float)gui_SetTabTrakCoeff;
                     // When the step would go below the default, the maximum is set equal to the
                     // default's trackbar position.
@@ -727,7 +727,7 @@ namespace DorvaLix
             {
                 // If the maximum would go below the default, the trackbar returns to the last
                 // accepted maximum.
-                trk_VoltMax.Value = (int)(gui_EepromInfoTemp[gui_PSSelected].VoltMax * gui_SetTabTrakCoeff);
+                trk_VoltMax.Value = (int)(float)(gui_EepromInfoTemp[gui_PSSelected].VoltMax * gui_SetTabTrakCoeff);
             }
             
         }

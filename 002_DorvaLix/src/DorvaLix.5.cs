@@ -375,7 +375,7 @@ namespace DorvaLix
                 // Volts are scaled by gui_SetTabTrakCoeff into integer trackbar steps, and the
                 // cast truncates. For example, if the coefficient were 10, then 12.34 V would
                 // become step 123.
-                GUI_TrakValueSet(trk_VoltMax, (int)(gui_EepromInfo[ps_number].VoltMax * gui_SetTabTrakCoeff), out Value);
+                GUI_TrakValueSet(trk_VoltMax, (int)(float)(gui_EepromInfo[ps_number].VoltMax * gui_SetTabTrakCoeff), out Value);
                 trk_VoltMax.Value = Value;
                 // The stored value is replaced by the snapped step converted back to volts. With a
                 // coefficient of 10, 12.34 V is stored back as 12.3 V.
@@ -383,7 +383,7 @@ namespace DorvaLix
 
                 trk_VoltDef.Minimum = (int)(gui_InformationMatrix[j].VoltageProgr.Minimum * gui_SetTabTrakCoeff);
                 trk_VoltDef.Maximum = (int)(gui_InformationMatrix[j].VoltageProgr.Maximum * gui_SetTabTrakCoeff);
-                GUI_TrakValueSet(trk_VoltDef, (int)(gui_EepromInfo[ps_number].VoltDef * gui_SetTabTrakCoeff), out Value);
+                GUI_TrakValueSet(trk_VoltDef, (int)(float)(gui_EepromInfo[ps_number].VoltDef * gui_SetTabTrakCoeff), out Value);
                 trk_VoltDef.Value = Value;
                 gui_EepromInfo[ps_number].VoltDef = (float)Value / (float)gui_SetTabTrakCoeff;
 
