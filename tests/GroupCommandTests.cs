@@ -9,11 +9,8 @@ namespace DorvaLix.Tests
         static void Row(RunningForm app, int row, string volt, string maxVolt, string output)
         {
             string suffix = (row + 1).ToString("D2");
-            app.OnUi(() =>
-            {
-                app.Field<TextBox>("ed_Group_VoltDef" + suffix).Text = volt;
-                app.Field<TextBox>("ed_Group_VoltMax" + suffix).Text = maxVolt;
-            });
+            app.Type("ed_Group_VoltDef" + suffix, volt);
+            app.Type("ed_Group_VoltMax" + suffix, maxVolt);
             if (!app.OnUi(() => app.Field<CheckBox>("cb_Group_Save" + suffix).Checked)) app.ClickBox("cb_Group_Save" + suffix);
             app.ClickBox("cb_Group_Outpuit" + output + suffix);
         }
@@ -27,7 +24,7 @@ namespace DorvaLix.Tests
         }
 
         [Fact]
-        public void EnteringTheTab_FillsPresentRows_AndOnAndOffExcludeEachOther()
+        public void EnteringTheTab_FillsPresentRows_AgainOnEachEntry_AndOnAndOffExcludeEachOther()
         {
             Bus bus = new Bus("three_units.bus");
             using (RunningForm app = OpenTab(bus))
@@ -39,6 +36,12 @@ namespace DorvaLix.Tests
                 app.ClickBox("cb_Group_OutpuitOn01");
                 app.ClickBox("cb_Group_OutpuitOff01");
                 Assert.Equal(new[] { false, true }, app.OnUi(() => new[] { app.Field<CheckBox>("cb_Group_OutpuitOn01").Checked, app.Field<CheckBox>("cb_Group_OutpuitOff01").Checked }));
+
+                app.Type("ed_Group_VoltDef02", "48.5");
+                app.Select("Measurements");
+                app.Select("tab_GroupCommand");
+                Assert.Equal("48.0", app.Text("ed_Group_VoltDef02"));
+                Assert.False(app.OnUi(() => app.Field<CheckBox>("cb_Group_OutpuitOff01").Checked));
             }
         }
 
@@ -48,14 +51,14 @@ namespace DorvaLix.Tests
             Bus bus = new Bus("three_units.bus");
             using (RunningForm app = OpenTab(bus))
             {
-                for (int row = 0; row < 3; row++) Row(app, row, "47.9", "54.9", "Off");
+                for (int row = 0; row < 3; row++) Row(app, row, "48.5", "54.9", "Off");
                 app.Click("bn_GroupSave");
 
                 Assert.Equal("Multi supply control succeed", app.Messages.Last());
                 foreach (string unit in new[] { "10", "11", "12" })
                 {
                     Assert.Equal(unit + " 24 25 03", bus.Line(unit + " 24"));
-                    Assert.Equal(unit + " 21 FB 01", bus.Line(unit + " 21"));
+                    Assert.Equal(unit + " 21 14 02", bus.Line(unit + " 21"));
                     Assert.Equal(unit + " 01 00", bus.Line(unit + " 01"));
                 }
             }

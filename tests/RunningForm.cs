@@ -52,17 +52,31 @@ namespace DorvaLix.Tests
             return OnUi(() => Field<Control>(control).Text);
         }
 
+        /// <summary>
+        /// A click as the user makes it: the button takes the focus, then its Click handlers run.
+        /// </summary>
         public void Click(string button)
         {
+            OnUi(() => Field<Button>(button).Focus());
             OnUi(() => Field<Button>(button).PerformClick());
         }
 
         /// <summary>
-        /// A click as the user makes it: the box toggles, then its Click handlers run.
+        /// A click as the user makes it: the box takes the focus and toggles, then its Click handlers run.
         /// </summary>
         public void ClickBox(string checkBox)
         {
+            OnUi(() => Field<CheckBox>(checkBox).Focus());
             OnUi(() => typeof(CheckBox).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Field<CheckBox>(checkBox), new object[] { EventArgs.Empty }));
+        }
+
+        /// <summary>
+        /// The user clicks into the box and types the text over what it held.
+        /// </summary>
+        public void Type(string textBox, string text)
+        {
+            OnUi(() => Field<TextBox>(textBox).Focus());
+            OnUi(() => Field<TextBox>(textBox).Text = text);
         }
 
         public string[] Alarms()

@@ -245,6 +245,8 @@ namespace DorvaLix
 
         private void Supply_Enter(object sender, EventArgs e)
         {
+            if (gui_TabEntered == sender) return;
+            gui_TabEntered = sender;
             // The polling timer is stopped before the tab reads and rewrites the controls. This
             // keeps a timer tick from changing the same Temp records in the middle of the update.
             tm_PSOperations.Stop();

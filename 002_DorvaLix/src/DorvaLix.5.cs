@@ -414,6 +414,8 @@ namespace DorvaLix
         /// </summary>
         private void tab_GroupCommand_Enter(object sender, EventArgs e)
         {
+            if (gui_TabEntered == sender) return;
+            gui_TabEntered = sender;
             tm_PSOperations.Stop();
             for (byte i = 0; i < 16; i++)
             {

@@ -198,6 +198,10 @@ namespace DorvaLix
 
          bool gui_FilterSetStatus = false;
          bool gui_SaveSettingsStatus = false;
+         // The tab page whose Enter work ran last. Windows raises a TabPage's Enter once as the
+         // page is entered; Mono raises it again at every focus move between the page's own
+         // controls, so each Enter handler does its work only when its page was not the last.
+         object gui_TabEntered = null;
          bool gui_OutputButtonStatus = false;
          bool gui_ClearButtonStatus = false;
 

@@ -578,6 +578,8 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
 
         private void Measurements_Enter(object sender, EventArgs e)
         {
+            if (gui_TabEntered == sender) return;
+            gui_TabEntered = sender;
             
             // gestione aggiornamento timer
            
