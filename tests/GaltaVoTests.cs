@@ -1,3 +1,4 @@
+using System.IO;
 using GaltaVo;
 using USB_Adapter_Driver;
 using Xunit;
@@ -169,6 +170,23 @@ namespace DorvaLix.Tests
             Assert.Equal("10 D6 01", bus.Line("10 D6"));
             Assert.Equal(0, dll.GARRIZA_FilterOff(Unit));
             Assert.Equal("10 D6 00", bus.Line("10 D6"));
+        }
+
+        [Fact]
+        public void AnAdapterException_IsReportedAsErrorResponse_NeitherThrownNorTakenForSuccess()
+        {
+            Bus bus = new Bus("three_units.bus");
+            dll.GARRIZA_DeviceInitialize(GarrizaDllClass.ADAPTER_SPEED100, false);
+            using (new FileStream(bus.Path, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+            {
+                Assert.Equal(GarrizaDllClass.ERROR_RESPONSE, dll.GARRIZA_DeviceOn(Unit));
+            }
+
+            // The first three units are sent to, then the fourth entry's partners lie past the end.
+            GarrizaDllClass.GROUP_COMMAND[] group = new GarrizaDllClass.GROUP_COMMAND[4];
+            for (int i = 0; i < 4; i++) group[i].ps = (byte)(0x10 + i);
+            Assert.Equal((USB_Adapter.Status)GarrizaDllClass.ERROR_RESPONSE, dll.GARRIZA_GroupCommand(4, group));
+            Assert.Equal("12 01 00", bus.Line("12 01"));
         }
 
         [Fact]

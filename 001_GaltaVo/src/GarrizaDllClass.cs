@@ -158,11 +158,11 @@ namespace GaltaVo
 
                 for (repeat_index = 0; (repeat_index < COMMAND_REPEAT) && (response[0] == DEVICE_OFF); repeat_index++)
                 {
-                    System.Threading.Thread.Sleep(COMMAND_REPEAT_DELAY);
-                    Result = (int)UsbAdapter.i2cWrite(address, OPERATION_COMMAND, OPERATION_COMMAND_LENGTH, data);
-                    System.Threading.Thread.Sleep(COMMAND_REPEAT_DELAY);
                     try
                     {
+                        System.Threading.Thread.Sleep(COMMAND_REPEAT_DELAY);
+                        Result = (int)UsbAdapter.i2cWrite(address, OPERATION_COMMAND, OPERATION_COMMAND_LENGTH, data);
+                        System.Threading.Thread.Sleep(COMMAND_REPEAT_DELAY);
                         Result = (int)UsbAdapter.i2cRead(address, OPERATION_COMMAND, OPERATION_COMMAND_LENGTH, ref response);
                         System.Threading.Thread.Sleep(COMMAND_REPEAT_DELAY);
                         if (response[0] == DEVICE_OFF)
@@ -1304,8 +1304,8 @@ namespace GaltaVo
         /// triple. Any failure returns at once, so a triple's output states go out only after both
         /// of its voltage writes succeeded. Earlier triples may already be switched by then.
         /// GroupCommStruct must hold at least pss rounded up to a multiple of 3 entries, because i
-        /// + 1 and i + 2 are read. An index past the end is caught, the adapter is re-initialized,
-        /// and the last Result is returned. A pss of 0 sends nothing and returns
+        /// + 1 and i + 2 are read. An exception, such as an index past the end, re-initializes the
+        /// adapter and returns ERROR_RESPONSE as the status. A pss of 0 sends nothing and returns
         /// StatusUnsupportedFeature.
         /// </summary>
         public USB_Adapter.Status GARRIZA_GroupCommand(int pss, GROUP_COMMAND[] GroupCommStruct)
@@ -1330,7 +1330,7 @@ namespace GaltaVo
                 catch
                 {
                     GARRIZA_DeviceInitialize(gSpeed, gCS);
-                    return Result;
+                    return (USB_Adapter.Status)ERROR_RESPONSE;
                 }
 
                 return Result;
