@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -141,6 +142,15 @@ namespace DorvaLix.Tests
                 app.Click("bn_Cancel02");
                 Assert.Equal("47.9", app.Text("ed_PSVoltDef02"));
                 Assert.Equal(479, app.OnUi(() => app.Field<TrackBar>("trk_VoltDef").Value));
+
+                // A save the unit never takes is not kept as the stored values.
+                app.Click("bn_DefMinus02");
+                Bus.Unplug();
+                app.Click("bn_Save02");
+                RunningForm.WaitFor(() => !app.Field<bool>("gui_SaveSettingsStatus"));
+                Environment.SetEnvironmentVariable("USB_ADAPTER_BUS", bus.Path);
+                app.Click("bn_Cancel02");
+                Assert.Equal("47.9", app.Text("ed_PSVoltDef02"));
             }
         }
 

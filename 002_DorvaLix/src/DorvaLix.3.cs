@@ -519,12 +519,15 @@ namespace DorvaLix
                     gui_EepromInfoTemp[ps_number].VoltDef = gui_SetTabTraks[0].Value / gui_SetTabTrakCoeff;
                     gui_EepromInfoTemp[ps_number].VoltMax = gui_SetTabTraks[1].Value / gui_SetTabTrakCoeff;
 
-                    GUI_SettingsSend(ps_number);
+                    if (GUI_SettingsSend(ps_number) != 0)
+                    {
+                        break;
+                    }
 
                     gui_EepromInfoTemp[ps_number].FilterStatus = gui_SupplayTabChecBoxes[0].Checked;
                     GUI_FilterStatusSet(ps_number);
-                    // Only after the unit has been written is the edited Temp record copied over
-                    // gui_EepromInfo, so the committed copy follows what was sent.
+                    // Only after the unit has taken both voltages is the edited Temp record copied
+                    // over gui_EepromInfo, so the committed copy follows what was sent.
                     GUI_EepromInfoSend(gui_EepromInfoTemp[ps_number], ref gui_EepromInfo[ps_number]);
                     break;
                     #endregion
@@ -562,7 +565,7 @@ namespace DorvaLix
             {
                 ok = GUI_ADCountVoltProgramming(ps_number, gui_EepromInfoTemp[ps_number].VoltDef, out value);
             }
-            if (ok == true)
+            if (res == 0 && ok == true)
             {
                 res = garriza_DllClass.GARRIZA_VotageDefSet(gui_EepromInfoTemp[ps_number].Address, value);
             }
