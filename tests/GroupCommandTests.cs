@@ -64,6 +64,20 @@ namespace DorvaLix.Tests
             }
         }
 
+        [Fact]
+        public void SaveSettings_RefusesASingleTickedUnit_AndSendsNothing()
+        {
+            Bus bus = new Bus("three_units.bus");
+            using (RunningForm app = OpenTab(bus))
+            {
+                Row(app, 0, "47.9", "54.9", "Off");
+                app.Click("bn_GroupSave");
+
+                Assert.Contains("possible for 2 or 3 supplies only", app.Messages.Last());
+                Assert.Equal(new[] { "10 24 29 03", "10 01 80" }, new[] { bus.Line("10 24"), bus.Line("10 01") });
+            }
+        }
+
         [Theory]
         [InlineData("", "54.9", "47.9", "Off", "Not all filds are filled")]
         [InlineData("4x", "54.9", "4x", "Off", "Not all filds are filled")]

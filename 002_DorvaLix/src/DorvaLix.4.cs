@@ -272,8 +272,8 @@ namespace DorvaLix
 
         /// <summary>
         /// Builds one group-command entry per checked, enabled supply, packed from index 0. The
-        /// count goes to pss. Returns GUI_GRCOM_ERROR_SUCCESS only if every checked supply passes
-        /// GUI_GroupSettingsCheck and all share the same default voltage.
+        /// count goes to pss. Returns GUI_GRCOM_ERROR_SUCCESS only if 2 or 3 supplies are checked,
+        /// every checked supply passes GUI_GroupSettingsCheck and all share the same default voltage.
         /// </summary>
         private int GUI_GroupCommandConditionsCheck(out int pss)
         {
@@ -335,6 +335,11 @@ namespace DorvaLix
                         pss++;
                     }
                 }
+            }
+
+            if (pss < 2 || pss > 3)
+            {
+                error = GUI_GRCOM_ERROR_PSNUMBER;
             }
 
             if (error == GUI_GRCOM_ERROR_SUCCESS)
