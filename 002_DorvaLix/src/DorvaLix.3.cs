@@ -392,11 +392,9 @@ namespace DorvaLix
                         if (gui_GroupTabChecBoxes[ps_number, 1].Enabled == true
                         && gui_GroupTabChecBoxes[ps_number, 1].Checked == true)
                         {
-                            // fl is overwritten for each row, so the message at the end reflects
-                            // only the last checked row. An earlier failure can be hidden by a
-                            // later success.
-                            fl = GUI_GroupSettingsCheck(ps_number, ref error);
-                            if (fl == true)
+                            // fl stays false once any checked row has failed, so a later success
+                            // does not hide an earlier failure.
+                            if (GUI_GroupSettingsCheck(ps_number, ref error) == true)
                             {
                                 gui_EepromInfoTemp[ps_number].OutputStatus = gui_GroupTabChecBoxes[ps_number, 0].Checked;
                                 error = GUI_SettingsSend(ps_number);
@@ -404,6 +402,10 @@ namespace DorvaLix
                                 {
                                     fl = false;
                                 }
+                            }
+                            else
+                            {
+                                fl = false;
                             }
                         }
                     }
@@ -456,7 +458,7 @@ namespace DorvaLix
                     {
                         if (gui_SetTabGroupBoxes[i] != null)
                         {
-                            gui_SetTabGroupBoxes[1].Enabled = gui_EepromInfoTemp[ps_number].Exist;
+                            gui_SetTabGroupBoxes[i].Enabled = gui_EepromInfoTemp[ps_number].Exist;
                         }
                     }
                     GUI_SetGroupBoxEnable();
@@ -708,12 +710,10 @@ namespace DorvaLix
         {
             if (trk_VoltMax.Value > trk_VoltMax.Minimum)
             {
-                float v = (float)(trk_VoltMax.Value / gui_SetTabTrakCoeff);
+                float v = (float)((trk_VoltMax.Value - trk_VoltMax.SmallChange) / gui_SetTabTrakCoeff);
                 if (v >= gui_EepromInfoTemp[gui_PSSelected].VoltDef)
                 {
                     trk_VoltMax.Value -= trk_VoltMax.SmallChange;
-                    // This stores the value from before the step, so VoltMax lags one step behind
-                    // the trackbar.
                     gui_EepromInfoTemp[gui_PSSelected].VoltMax = v;
                     ed_PSVoltMax02.Text = v.ToString("F01");
                 }
