@@ -74,22 +74,11 @@ namespace DorvaLix
                         cb_PSSelectPS.Items.Add(add);
                         cb_PSSelectMS.Items.Add(add);
                         gui_AnyConnection = true;
-                      
+                        gui_ConnectionsOpen++;
                     }
                     gui_ConnectionsNumber++;
                 }
                 gui_ApplicationOn = false;
-                for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
-                {
-                    // Both operation codes are offsets from GUI_CONNECTION_CHECK_CYCLE. CYCLE-2
-                    // sets edit-box visibility and CYCLE+14 sets group-box visibility, both from
-                    // gui_EepromInfoTemp. At this point the Temp entries have just been emptied,
-                    // so their Exist flags are still false.
-                    GUI_MeasurementEditsOperations(i, GUI_CONNECTION_CHECK_CYCLE - 2);
-                    GUI_SettingsEditsOperations(i, GUI_CONNECTION_CHECK_CYCLE + 14);
-
-
-                }
                 if (gui_AnyConnection == true)
                 {
                     cb_PSSelectPS.SelectedIndex = 0;
@@ -107,7 +96,6 @@ namespace DorvaLix
                     gui_PSSelected = 255;
                 }
                 // The settings group box is enabled only when exactly one connection is counted.
-                // Nothing in this method increments gui_ConnectionsOpen, so here it stays 0.
                 if (gui_ConnectionsOpen != 1)
                 {
                     gui_SetGroupBoxStatus = false;
@@ -120,8 +108,18 @@ namespace DorvaLix
                 for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
                 {
                     // Copies the freshly probed info into the Temp array that the display and
-                    // polling code read. This happens after the visibility updates above.
+                    // polling code read. This happens after the unit selection above.
                     GUI_EepromInfoSend(gui_EepromInfo[i], ref gui_EepromInfoTemp[i]);
+                }
+                for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
+                {
+                    // Both operation codes are offsets from GUI_CONNECTION_CHECK_CYCLE. CYCLE-2
+                    // sets edit-box visibility and CYCLE+14 sets group-box visibility, both from
+                    // gui_EepromInfoTemp, which the copy above has just filled.
+                    GUI_MeasurementEditsOperations(i, GUI_CONNECTION_CHECK_CYCLE - 2);
+                    GUI_SettingsEditsOperations(i, GUI_CONNECTION_CHECK_CYCLE + 14);
+
+
                 }
                
             }
@@ -172,9 +170,10 @@ namespace DorvaLix
                     }
                     else
                     {
-                        // For a unit that went away only Exist is cleared. Its other fields keep
-                        // their old values.
+                        // For a unit that went away only Exist is cleared, in both copies. Its
+                        // other fields keep their old values.
                         gui_EepromInfo[j].Exist = false;
+                        gui_EepromInfoTemp[j].Exist = false;
                     }
 
                 }
@@ -197,9 +196,8 @@ namespace DorvaLix
             for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
             {
                 // Copies Temp into the main array, then refreshes the display, then copies back at
-                // the end. The first copy overwrites the Exist = false just set above with the
-                // Temp value. For newly read units, GUI_PSInfoFillFromPS has already made Temp
-                // match.
+                // the end. Temp already holds the Exist = false set above, and for newly read
+                // units GUI_PSInfoFillFromPS has already made Temp match.
                 GUI_EepromInfoSend(gui_EepromInfoTemp[i], ref gui_EepromInfo[i]);
                 GUI_MeasurementEditsOperations(i, GUI_CONNECTION_CHECK_CYCLE - 2);
                 GUI_SettingsEditsOperations(i, GUI_CONNECTION_CHECK_CYCLE + 14);
