@@ -312,15 +312,14 @@ namespace DorvaLix
             ushort temp = 0;
             if (dll_result == 0)
             {
-                // The conversion runs even if this read fails, in which case it uses whatever the
-                // read left in temp.
+                // A failed read converts nothing and leaves the voltage as it was.
                 dll_result = garriza_DllClass.GARRIZA_VotageDefGet(gui_EepromInfo[ps_number].Address, out temp);
-                GUI_DACountVoltProgramming(ps_number, temp,out gui_EepromInfo[ps_number].VoltDef);
+                if (dll_result == 0) GUI_DACountVoltProgramming(ps_number, temp,out gui_EepromInfo[ps_number].VoltDef);
             }
             if (dll_result == 0)
             {
                 dll_result = garriza_DllClass.GARRIZA_VotageMaxGet(gui_EepromInfo[ps_number].Address, out temp);
-                GUI_DACountVoltProgramming(ps_number,temp,out gui_EepromInfo[ps_number].VoltMax);
+                if (dll_result == 0) GUI_DACountVoltProgramming(ps_number,temp,out gui_EepromInfo[ps_number].VoltMax);
             }
             if (dll_result == 0)
             {
@@ -404,6 +403,9 @@ namespace DorvaLix
                                     // GUI_StatusOperations again.
                                     if (gui_EepromInfo[i].LastStatus != gui_EepromInfo[i].Status)
                                     {
+                                        // GUI_StatusOperations reads the Temp copy.
+                                        gui_EepromInfoTemp[i].Status = gui_EepromInfo[i].Status;
+                                        gui_EepromInfoTemp[i].LastStatus = gui_EepromInfo[i].LastStatus;
                                         GUI_StatusOperations(i);
                                     }
                                     gui_EepromInfo[i].LastStatus = gui_EepromInfo[i].Status;
@@ -451,21 +453,21 @@ namespace DorvaLix
         {
             msg = "";
             string add;
-            // Each field reads DateTime.Now separately, so a second or day boundary during the
-            // build can give a mixed timestamp.
-            msg = msg + (DateTime.Now.Year % 100).ToString("D2");
+            // All fields come from one reading of the clock.
+            DateTime now = DateTime.Now;
+            msg = msg + (now.Year % 100).ToString("D2");
             msg = msg + "-";
-            msg = msg + DateTime.Now.Month.ToString("D2");
+            msg = msg + now.Month.ToString("D2");
             msg = msg + "-";
-            msg = msg + DateTime.Now.Day.ToString("D2");
+            msg = msg + now.Day.ToString("D2");
             msg = msg + " ";
-            msg = msg + DateTime.Now.Hour.ToString("D2");
+            msg = msg + now.Hour.ToString("D2");
             msg = msg + ":";
-            msg = msg + DateTime.Now.Minute.ToString("D2");
+            msg = msg + now.Minute.ToString("D2");
             msg = msg + ":";
-            msg = msg + DateTime.Now.Second.ToString("D2");
+            msg = msg + now.Second.ToString("D2");
             msg = msg + ":";
-            msg = msg + DateTime.Now.Millisecond.ToString("D03");
+            msg = msg + now.Millisecond.ToString("D03");
             msg = msg + " PS#";
             
             GUI_AddressConvertToString(gui_EepromInfo[ps_number].Address, out add);
