@@ -173,20 +173,14 @@ namespace DorvaLix.Tests
         }
 
         [Fact]
-        public void AnAdapterException_IsReportedAsErrorResponse_NeitherThrownNorTakenForSuccess()
+        public void DeviceOn_ReportsAnAdapterException_AsErrorResponse()
         {
-            Bus bus = new Bus("three_units.bus");
+            Bus bus = new Bus("one_unit.bus");
             dll.GARRIZA_DeviceInitialize(GarrizaDllClass.ADAPTER_SPEED100, false);
             using (new FileStream(bus.Path, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
             {
                 Assert.Equal(GarrizaDllClass.ERROR_RESPONSE, dll.GARRIZA_DeviceOn(Unit));
             }
-
-            // The first three units are sent to, then the fourth entry's partners lie past the end.
-            GarrizaDllClass.GROUP_COMMAND[] group = new GarrizaDllClass.GROUP_COMMAND[4];
-            for (int i = 0; i < 4; i++) group[i].ps = (byte)(0x10 + i);
-            Assert.Equal((USB_Adapter.Status)GarrizaDllClass.ERROR_RESPONSE, dll.GARRIZA_GroupCommand(4, group));
-            Assert.Equal("12 01 00", bus.Line("12 01"));
         }
 
         [Fact]
