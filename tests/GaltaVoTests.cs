@@ -170,12 +170,8 @@ namespace DorvaLix.Tests
             Assert.Equal("10 D6 01", bus.Line("10 D6"));
             Assert.Equal(0, dll.GARRIZA_FilterOff(Unit));
             Assert.Equal("10 D6 00", bus.Line("10 D6"));
-        }
 
-        [Fact]
-        public void DeviceOn_ReportsAnAdapterException_AsErrorResponse()
-        {
-            Bus bus = new Bus("one_unit.bus");
+            // An adapter that throws, here on a bus file held open, gives ERROR_RESPONSE.
             dll.GARRIZA_DeviceInitialize(GarrizaDllClass.ADAPTER_SPEED100, false);
             using (new FileStream(bus.Path, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
             {
