@@ -18,6 +18,11 @@ namespace DorvaLix.Tests
         {
             Path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), Guid.NewGuid() + ".bus");
             File.Copy(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, sample), Path);
+            Plug();
+        }
+
+        public void Plug()
+        {
             Environment.SetEnvironmentVariable("USB_ADAPTER_BUS", Path);
         }
 

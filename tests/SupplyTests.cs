@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -148,7 +147,7 @@ namespace DorvaLix.Tests
                 Bus.Unplug();
                 app.Click("bn_Save02");
                 RunningForm.WaitFor(() => !app.Field<bool>("gui_SaveSettingsStatus"));
-                Environment.SetEnvironmentVariable("USB_ADAPTER_BUS", bus.Path);
+                bus.Plug();
                 app.Click("bn_Cancel02");
                 Assert.Equal("47.9", app.Text("ed_PSVoltDef02"));
             }
