@@ -771,7 +771,7 @@ private void InitializeComponentPart3()
 			label6.Font = new System.Drawing.Font ("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
 			label6.Location = new System.Drawing.Point(794, 63);
 			label6.Name = "label6";
-			label6.Size = new System.Drawing.Size(41, GUI_CONNECTION_CHECK_CYCLE);
+			label6.Size = new System.Drawing.Size(41, 20);
 			label6.TabIndex = 319;
 			label6.Text = "OFF";
 			// 
@@ -782,7 +782,7 @@ private void InitializeComponentPart3()
 			label5.Font = new System.Drawing.Font ("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
 			label5.Location = new System.Drawing.Point(735, 63);
 			label5.Name = "label5";
-			label5.Size = new System.Drawing.Size(32, GUI_CONNECTION_CHECK_CYCLE);
+			label5.Size = new System.Drawing.Size(32, 20);
 			label5.TabIndex = 318;
 			label5.Text = "ON";
 			// 

@@ -100,7 +100,7 @@ namespace DorvaLix
             // 
             this.dbg_EdConnStatus.Location = new System.Drawing.Point(1053, 263);
             this.dbg_EdConnStatus.Name = "dbg_EdConnStatus";
-            this.dbg_EdConnStatus.Size = new System.Drawing.Size(60, GUI_CONNECTION_CHECK_CYCLE);
+            this.dbg_EdConnStatus.Size = new System.Drawing.Size(60, 20);
             this.dbg_EdConnStatus.TabIndex = 289;
             this.dbg_EdConnStatus.Visible = false;
             //
@@ -752,7 +752,7 @@ namespace DorvaLix
             this.label21.BackColor = System.Drawing.SystemColors.Control;
             this.label21.Location = new System.Drawing.Point(971, 177);
             this.label21.Name = "label21";
-            this.label21.Size = new System.Drawing.Size(64, GUI_CONNECTION_CHECK_CYCLE);
+            this.label21.Size = new System.Drawing.Size(64, 20);
             this.label21.TabIndex = 33;
             this.label21.Text = "Voltage";
             //
@@ -762,7 +762,7 @@ namespace DorvaLix
             this.label46.BackColor = System.Drawing.SystemColors.Control;
             this.label46.Location = new System.Drawing.Point(971, 155);
             this.label46.Name = "label46";
-            this.label46.Size = new System.Drawing.Size(56, GUI_CONNECTION_CHECK_CYCLE);
+            this.label46.Size = new System.Drawing.Size(56, 20);
             this.label46.TabIndex = 31;
             this.label46.Text = "Define";
             //
@@ -986,7 +986,7 @@ namespace DorvaLix
             this.bn_Clear.BackColor = System.Drawing.SystemColors.Control;
             this.bn_Clear.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.bn_Clear.ForeColor = System.Drawing.Color.Black;
-            this.bn_Clear.Location = new System.Drawing.Point(GUI_CONNECTION_CHECK_CYCLE, 650);
+            this.bn_Clear.Location = new System.Drawing.Point(20, 650);
             this.bn_Clear.Name = "bn_Clear";
             this.bn_Clear.Size = new System.Drawing.Size(117, 43);
             this.bn_Clear.TabIndex = 141;

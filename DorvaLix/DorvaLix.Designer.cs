@@ -522,7 +522,7 @@ namespace DorvaLix
             this.cb_ShowEeprom02.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.cb_ShowEeprom02.Location = new System.Drawing.Point(692, 402);
             this.cb_ShowEeprom02.Name = "cb_ShowEeprom02";
-            this.cb_ShowEeprom02.Size = new System.Drawing.Size(325, GUI_DATA_GET_SLEEP);
+            this.cb_ShowEeprom02.Size = new System.Drawing.Size(325, 30);
             this.cb_ShowEeprom02.TabIndex = 154;
             this.cb_ShowEeprom02.Text = "Show Physical Parameters and Coefficients";
             this.cb_ShowEeprom02.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
@@ -554,7 +554,7 @@ namespace DorvaLix
             this.gb_PSInform02.Location = new System.Drawing.Point(0, 0);
             this.gb_PSInform02.Name = "gb_PSInform02";
             this.gb_PSInform02.Size = new System.Drawing.Size(440, 472);
-            this.gb_PSInform02.TabIndex = GUI_DATA_GET_SLEEP;
+            this.gb_PSInform02.TabIndex = 30;
             this.gb_PSInform02.TabStop = false;
             this.gb_PSInform02.Text = "Selected PS Information";
             // 
@@ -575,7 +575,7 @@ namespace DorvaLix
             this.label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label4.Location = new System.Drawing.Point(41, 133);
             this.label4.Name = "label4";
-            this.label4.Size = new System.Drawing.Size(119, GUI_CONNECTION_CHECK_CYCLE);
+            this.label4.Size = new System.Drawing.Size(119, 20);
             this.label4.TabIndex = 24;
             this.label4.Text = "Nominal Output";
             // 
@@ -596,7 +596,7 @@ namespace DorvaLix
             this.label34.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label34.Location = new System.Drawing.Point(41, 36);
             this.label34.Name = "label34";
-            this.label34.Size = new System.Drawing.Size(150, GUI_CONNECTION_CHECK_CYCLE);
+            this.label34.Size = new System.Drawing.Size(150, 20);
             this.label34.TabIndex = 22;
             this.label34.Text = "Manufacturer Name";
             // 
@@ -607,7 +607,7 @@ namespace DorvaLix
             this.label99.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label99.Location = new System.Drawing.Point(41, 412);
             this.label99.Name = "label99";
-            this.label99.Size = new System.Drawing.Size(130, GUI_CONNECTION_CHECK_CYCLE);
+            this.label99.Size = new System.Drawing.Size(130, 20);
             this.label99.TabIndex = 8;
             this.label99.Text = "PMBUS Revision";
             // 
@@ -638,7 +638,7 @@ namespace DorvaLix
             this.label100.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label100.Location = new System.Drawing.Point(41, 366);
             this.label100.Name = "label100";
-            this.label100.Size = new System.Drawing.Size(68, GUI_CONNECTION_CHECK_CYCLE);
+            this.label100.Size = new System.Drawing.Size(68, 20);
             this.label100.TabIndex = 10;
             this.label100.Text = "Address";
             // 
@@ -659,8 +659,8 @@ namespace DorvaLix
             this.label101.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label101.Location = new System.Drawing.Point(41, 320);
             this.label101.Name = "label101";
-            this.label101.Size = new System.Drawing.Size(168, GUI_CONNECTION_CHECK_CYCLE);
-            this.label101.TabIndex = GUI_CONNECTION_CHECK_CYCLE;
+            this.label101.Size = new System.Drawing.Size(168, 20);
+            this.label101.TabIndex = 20;
             this.label101.Text = "Manufacturer Revision";
             // 
             // label102
@@ -670,7 +670,7 @@ namespace DorvaLix
             this.label102.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label102.Location = new System.Drawing.Point(41, 82);
             this.label102.Name = "label102";
-            this.label102.Size = new System.Drawing.Size(52, GUI_CONNECTION_CHECK_CYCLE);
+            this.label102.Size = new System.Drawing.Size(52, 20);
             this.label102.TabIndex = 12;
             this.label102.Text = "Model";
             // 
@@ -701,7 +701,7 @@ namespace DorvaLix
             this.label103.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label103.Location = new System.Drawing.Point(39, 274);
             this.label103.Name = "label103";
-            this.label103.Size = new System.Drawing.Size(150, GUI_CONNECTION_CHECK_CYCLE);
+            this.label103.Size = new System.Drawing.Size(150, 20);
             this.label103.TabIndex = 18;
             this.label103.Text = "Manufacturing Date";
             // 
@@ -712,7 +712,7 @@ namespace DorvaLix
             this.label104.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label104.Location = new System.Drawing.Point(41, 228);
             this.label104.Name = "label104";
-            this.label104.Size = new System.Drawing.Size(70, GUI_CONNECTION_CHECK_CYCLE);
+            this.label104.Size = new System.Drawing.Size(70, 20);
             this.label104.TabIndex = 14;
             this.label104.Text = "Location";
             // 
@@ -743,7 +743,7 @@ namespace DorvaLix
             this.label105.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
             this.label105.Location = new System.Drawing.Point(39, 182);
             this.label105.Name = "label105";
-            this.label105.Size = new System.Drawing.Size(73, GUI_CONNECTION_CHECK_CYCLE);
+            this.label105.Size = new System.Drawing.Size(73, 20);
             this.label105.TabIndex = 16;
             this.label105.Text = "Serial No";
             // 
@@ -780,7 +780,7 @@ namespace DorvaLix
             this.label91.BackColor = System.Drawing.SystemColors.Control;
             this.label91.Location = new System.Drawing.Point(114, 76);
             this.label91.Name = "label91";
-            this.label91.Size = new System.Drawing.Size(124, GUI_CONNECTION_CHECK_CYCLE);
+            this.label91.Size = new System.Drawing.Size(124, 20);
             this.label91.TabIndex = 46;
             this.label91.Text = "Programming(V)";
             // 
@@ -790,7 +790,7 @@ namespace DorvaLix
             this.label93.BackColor = System.Drawing.SystemColors.Control;
             this.label93.Location = new System.Drawing.Point(447, 76);
             this.label93.Name = "label93";
-            this.label93.Size = new System.Drawing.Size(79, GUI_CONNECTION_CHECK_CYCLE);
+            this.label93.Size = new System.Drawing.Size(79, 20);
             this.label93.TabIndex = 42;
             this.label93.Text = "Temp.(°C)";
             // 
@@ -800,7 +800,7 @@ namespace DorvaLix
             this.label94.BackColor = System.Drawing.SystemColors.Control;
             this.label94.Location = new System.Drawing.Point(344, 76);
             this.label94.Name = "label94";
-            this.label94.Size = new System.Drawing.Size(83, GUI_CONNECTION_CHECK_CYCLE);
+            this.label94.Size = new System.Drawing.Size(83, 20);
             this.label94.TabIndex = 41;
             this.label94.Text = "Current(A)";
             // 
@@ -828,9 +828,9 @@ namespace DorvaLix
             // 
             this.label87.AutoSize = true;
             this.label87.BackColor = System.Drawing.SystemColors.Control;
-            this.label87.Location = new System.Drawing.Point(GUI_CONNECTION_CHECK_CYCLE, 126);
+            this.label87.Location = new System.Drawing.Point(20, 126);
             this.label87.Name = "label87";
-            this.label87.Size = new System.Drawing.Size(87, GUI_CONNECTION_CHECK_CYCLE);
+            this.label87.Size = new System.Drawing.Size(87, 20);
             this.label87.TabIndex = 56;
             this.label87.Text = "Max. Value";
             // 
@@ -840,7 +840,7 @@ namespace DorvaLix
             this.label88.BackColor = System.Drawing.SystemColors.Control;
             this.label88.Location = new System.Drawing.Point(26, 85);
             this.label88.Name = "label88";
-            this.label88.Size = new System.Drawing.Size(83, GUI_CONNECTION_CHECK_CYCLE);
+            this.label88.Size = new System.Drawing.Size(83, 20);
             this.label88.TabIndex = 54;
             this.label88.Text = "Min. Value";
             // 
@@ -861,7 +861,7 @@ namespace DorvaLix
             this.label97.BackColor = System.Drawing.SystemColors.Control;
             this.label97.Location = new System.Drawing.Point(231, 51);
             this.label97.Name = "label97";
-            this.label97.Size = new System.Drawing.Size(85, GUI_CONNECTION_CHECK_CYCLE);
+            this.label97.Size = new System.Drawing.Size(85, 20);
             this.label97.TabIndex = 35;
             this.label97.Text = "Voltage(V)";
             // 
@@ -968,7 +968,7 @@ namespace DorvaLix
             this.label86.BackColor = System.Drawing.SystemColors.Control;
             this.label86.Location = new System.Drawing.Point(27, 79);
             this.label86.Name = "label86";
-            this.label86.Size = new System.Drawing.Size(18, GUI_CONNECTION_CHECK_CYCLE);
+            this.label86.Size = new System.Drawing.Size(18, 20);
             this.label86.TabIndex = 69;
             this.label86.Text = "b";
             // 
@@ -976,16 +976,16 @@ namespace DorvaLix
             // 
             this.label85.AutoSize = true;
             this.label85.BackColor = System.Drawing.SystemColors.Control;
-            this.label85.Location = new System.Drawing.Point(GUI_CONNECTION_CHECK_CYCLE, 115);
+            this.label85.Location = new System.Drawing.Point(20, 115);
             this.label85.Name = "label85";
-            this.label85.Size = new System.Drawing.Size(25, GUI_CONNECTION_CHECK_CYCLE);
+            this.label85.Size = new System.Drawing.Size(25, 20);
             this.label85.TabIndex = 70;
             this.label85.Text = " R";
             // 
             // ed_VoltProgrM02
             // 
             this.ed_VoltProgrM02.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.ed_VoltProgrM02.Location = new System.Drawing.Point(117, GUI_CONNECTION_CHECK_CYCLE);
+            this.ed_VoltProgrM02.Location = new System.Drawing.Point(117, 20);
             this.ed_VoltProgrM02.Name = "ed_VoltProgrM02";
             this.ed_VoltProgrM02.Size = new System.Drawing.Size(88, 35);
             this.ed_VoltProgrM02.TabIndex = 16;
@@ -1015,7 +1015,7 @@ namespace DorvaLix
             // ed_VoltMonM02
             // 
             this.ed_VoltMonM02.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.ed_VoltMonM02.Location = new System.Drawing.Point(232, GUI_CONNECTION_CHECK_CYCLE);
+            this.ed_VoltMonM02.Location = new System.Drawing.Point(232, 20);
             this.ed_VoltMonM02.Name = "ed_VoltMonM02";
             this.ed_VoltMonM02.Size = new System.Drawing.Size(88, 35);
             this.ed_VoltMonM02.TabIndex = 66;
@@ -1048,14 +1048,14 @@ namespace DorvaLix
             this.label92.BackColor = System.Drawing.SystemColors.Control;
             this.label92.Location = new System.Drawing.Point(23, 35);
             this.label92.Name = "label92";
-            this.label92.Size = new System.Drawing.Size(22, GUI_CONNECTION_CHECK_CYCLE);
+            this.label92.Size = new System.Drawing.Size(22, 20);
             this.label92.TabIndex = 43;
             this.label92.Text = "m";
             // 
             // ed_CurrM02
             // 
             this.ed_CurrM02.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.ed_CurrM02.Location = new System.Drawing.Point(333, GUI_CONNECTION_CHECK_CYCLE);
+            this.ed_CurrM02.Location = new System.Drawing.Point(333, 20);
             this.ed_CurrM02.Name = "ed_CurrM02";
             this.ed_CurrM02.Size = new System.Drawing.Size(88, 35);
             this.ed_CurrM02.TabIndex = 15;
@@ -1075,7 +1075,7 @@ namespace DorvaLix
             // ed_TempM02
             // 
             this.ed_TempM02.Font = new System.Drawing.Font("Microsoft Sans Serif", 18F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.ed_TempM02.Location = new System.Drawing.Point(431, GUI_CONNECTION_CHECK_CYCLE);
+            this.ed_TempM02.Location = new System.Drawing.Point(431, 20);
             
             // Call out to remaining generated code
             InitializeComponentPart2();
