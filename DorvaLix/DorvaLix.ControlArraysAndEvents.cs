@@ -421,8 +421,8 @@ namespace DorvaLix
             {
                 // Both operations run for every one of the 16 supplies before the snapshot below,
                 // so the snapshot reflects the refreshed controls.
-                GUI_SettingsEditsOperations(i, 38);
-                GUI_SettingsEditsOperations(i, 37);
+                GUI_SettingsEditsOperations(i, GUI_GROUPB_OPERATION_FILL);
+                GUI_SettingsEditsOperations(i, GUI_GROUPB_OPERATION_ENABLE);
                 // Saves the On and Save check states and the default and maximum voltage texts.
                 // This must happen before the output boxes are cleared below.
                 gui_TabGroupCheckBoxesStatus[i, 0] = gui_GroupTabChecBoxes[i, 0].Checked;
@@ -658,12 +658,12 @@ namespace DorvaLix
                 // TrakShow must run before the edit operations because it may rewrite the stored
                 // VoltMax and VoltDef.
                 TrakShow(gui_PSSelected);
-                GUI_SettingsEditsOperations(gui_PSSelected, 34);
+                GUI_SettingsEditsOperations(gui_PSSelected, GUI_GROUPBOX_OPERATION_VISIBLE);
 
                 cb_Filter02.Checked = gui_EepromInfoTemp[gui_PSSelected].FilterStatus;
                 cb_ShowEeprom02.Checked = gui_EepromInfoTemp[gui_PSSelected].ShowEepromStatus;
 
-                GUI_SettingsEditsOperations(gui_PSSelected, 19);
+                GUI_SettingsEditsOperations(gui_PSSelected, GUI_EDITS_OPERATION_SHOWDATA);
                 cb_PSSelectPS.SelectedIndex = i;
             }
 

@@ -113,11 +113,10 @@ namespace DorvaLix
                 }
                 for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
                 {
-                    // Both operation codes are offsets from GUI_CONNECTION_CHECK_CYCLE. CYCLE-2
-                    // sets edit-box visibility and CYCLE+14 sets group-box visibility, both from
-                    // gui_EepromInfoTemp, which the copy above has just filled.
-                    GUI_MeasurementEditsOperations(i, GUI_CONNECTION_CHECK_CYCLE - 2);
-                    GUI_SettingsEditsOperations(i, GUI_CONNECTION_CHECK_CYCLE + 14);
+                    // Both visibilities come from gui_EepromInfoTemp, which the copy above has
+                    // just filled.
+                    GUI_MeasurementEditsOperations(i, GUI_EDITS_OPERATION_VISIBLE);
+                    GUI_SettingsEditsOperations(i, GUI_GROUPBOX_OPERATION_VISIBLE);
 
 
                 }
@@ -199,8 +198,8 @@ namespace DorvaLix
                 // the end. Temp already holds the Exist = false set above, and for newly read
                 // units GUI_PSInfoFillFromPS has already made Temp match.
                 GUI_EepromInfoSend(gui_EepromInfoTemp[i], ref gui_EepromInfo[i]);
-                GUI_MeasurementEditsOperations(i, GUI_CONNECTION_CHECK_CYCLE - 2);
-                GUI_SettingsEditsOperations(i, GUI_CONNECTION_CHECK_CYCLE + 14);
+                GUI_MeasurementEditsOperations(i, GUI_EDITS_OPERATION_VISIBLE);
+                GUI_SettingsEditsOperations(i, GUI_GROUPBOX_OPERATION_VISIBLE);
             }
             if (gui_ConnectionsOpen > 0)
             {
@@ -589,12 +588,12 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
             GUI_SetGroupBoxEnable();
             for (byte i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
             {
-                GUI_MeasurementEditsOperations(i, GUI_CONNECTION_CHECK_CYCLE - 2);
+                GUI_MeasurementEditsOperations(i, GUI_EDITS_OPERATION_VISIBLE);
             }
 
             if (gui_PSSelected != 0xFF)
             {
-                GUI_SettingsEditsOperations(gui_PSSelected, GUI_CONNECTION_CHECK_CYCLE - 1);
+                GUI_SettingsEditsOperations(gui_PSSelected, GUI_EDITS_OPERATION_SHOWDATA);
             }
             // 0xFF is checked first so that the array is not indexed with 255.
             if ((gui_PSSelected != 0xFF) && (gui_EepromInfoTemp[(int)gui_PSSelected].Connection == (int)LBD_CONNECTION.LBD_CONNECTION_OPEN))
@@ -731,35 +730,33 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
         }
 
         /// <summary>
-        /// The operation codes are offsets of GUI_CONNECTION_CHECK_CYCLE: -3 enables, -2 sets
-        /// visibility, -1 shows data, +13 enables the group box and +14 shows the group box. Any
-        /// other value does nothing.
+        /// Any operation other than the five handled does nothing.
         /// </summary>
         private void GUI_MeasurementEditsOperations(byte ps_number, int operation)
         {
             switch (operation)
             {
-                case GUI_CONNECTION_CHECK_CYCLE - 3:
+                case GUI_EDITS_OPERATION_ENABLE:
                     {
                         GUI_EditsOperationEnable(ps_number);
                     }
                     break;
-                case GUI_CONNECTION_CHECK_CYCLE - 2:
+                case GUI_EDITS_OPERATION_VISIBLE:
                     {
                       GUI_EditsOperationVisible(ps_number);
                     }
                     break;
-                case GUI_CONNECTION_CHECK_CYCLE - 1:
+                case GUI_EDITS_OPERATION_SHOWDATA:
                     {
                         GUI_EditsOperationShowdata(ps_number);
                     }
                     break;
-                case GUI_CONNECTION_CHECK_CYCLE + 13:
+                case GUI_GROUPBOX_OPERATION_ENABLE:
                     {
                         gui_MsmTabGroupBoxes[ps_number].Enabled = gui_EepromInfoTemp[ps_number].Exist;
                     }
                     break;
-                case GUI_CONNECTION_CHECK_CYCLE + 14:
+                case GUI_GROUPBOX_OPERATION_VISIBLE:
                     {
                         gui_MsmTabGroupBoxes[ps_number].Visible = gui_EepromInfoTemp[ps_number].Exist;
                     }
@@ -961,7 +958,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
                 // The range check, the display refresh and the debug entry happen only once all
                 // three reads have succeeded.
                 GUI_CurrentDataCheck(ps_number);
-                GUI_MeasurementEditsOperations(ps_number,GUI_CONNECTION_CHECK_CYCLE-1);
+                GUI_MeasurementEditsOperations(ps_number,GUI_EDITS_OPERATION_SHOWDATA);
                 lb_dbgRowData.Items.Insert(0, dbg_row_data);
 
             }
@@ -1025,14 +1022,14 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
             }
             if (gui_SaveSettingsStatus)
             {
-                GUI_SettingsEditsOperations(gui_PSSelected, GUI_CONNECTION_CHECK_CYCLE);
+                GUI_SettingsEditsOperations(gui_PSSelected, GUI_EDITS_OPERATION_SAVE);
                 gui_SaveSettingsStatus = false;
             }
 
             GUI_CurrentDataGetFromPS();
             GUI_StatusCheck();
-            // The counter wraps to 0..CYCLE-1. With a cycle of 10, the connection check runs on
-            // every 10th tick.
+            // The counter wraps to 0..CYCLE-1. With a cycle of 20, the connection check runs on
+            // every 20th tick.
             gui_ConnectionCounter = (gui_ConnectionCounter + 1) % GUI_CONNECTION_CHECK_CYCLE;
             if (gui_ConnectionCounter == 0)
             {

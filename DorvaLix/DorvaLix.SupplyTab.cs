@@ -256,14 +256,14 @@ namespace DorvaLix
             if (gui_PSSelected != 255)
             {
                 
-                // Operation 19 runs twice: once before and once after the filter and checkbox
-                // state are applied. Values snapped to the trackbar grid by the first pass are
-                // shown again after the checkbox handlers have run.
-                GUI_SettingsEditsOperations(gui_PSSelected, 19);
+                // The show-data operation runs twice: once before and once after the filter and
+                // checkbox state are applied. Values snapped to the trackbar grid by the first pass
+                // are shown again after the checkbox handlers have run.
+                GUI_SettingsEditsOperations(gui_PSSelected, GUI_EDITS_OPERATION_SHOWDATA);
                 cb_ShowEeprom02.Checked = gui_EepromInfoTemp[gui_PSSelected].ShowEepromStatus;
                 GUI_ShowEepromCheckBuild();
                 GUI_FilterStatusSet(gui_PSSelected);
-                GUI_SettingsEditsOperations(gui_PSSelected, 19);
+                GUI_SettingsEditsOperations(gui_PSSelected, GUI_EDITS_OPERATION_SHOWDATA);
                 
             }
             else
@@ -381,7 +381,7 @@ namespace DorvaLix
             switch (operation)
             {
                 #region Save value to PS
-                case 36:
+                case GUI_GROUPB_OPERATION_SAVE:
                     bool fl = true;
                     int error = 0;
                     // ps_number is reused as the loop counter, so the argument passed in is
@@ -417,7 +417,7 @@ namespace DorvaLix
                 #endregion
 
                 #region Show Group Settings on Value select
-                case 38:
+                case GUI_GROUPB_OPERATION_FILL:
                     GUI_AddressConvertToString(gui_EepromInfoTemp[ps_number].Address, out s);
                     gui_GroupTabEdits[ps_number, 0].Text = s;
                     if (gui_EepromInfoTemp[ps_number].Exist)
@@ -444,7 +444,7 @@ namespace DorvaLix
                     break;
                 #endregion
                 #region Select or deselect all PS in group settings
-                case 37:
+                case GUI_GROUPB_OPERATION_ENABLE:
                     for (ps_number = 0; ps_number < 16; ps_number++)
                     {
                         gui_GroupTabChecBoxes[ps_number, 0].Enabled = gui_EepromInfoTemp[ps_number].Exist;
@@ -453,7 +453,7 @@ namespace DorvaLix
                     }
                     break;
                 #endregion
-                case 33:
+                case GUI_GROUPBOX_OPERATION_ENABLE:
                     for (i = 0; i < 5; i++)
                     {
                         if (gui_SetTabGroupBoxes[i] != null)
@@ -467,10 +467,10 @@ namespace DorvaLix
                         gui_SupplayTabChecBoxes[2].Visible = gui_EepromInfoTemp[ps_number].ShowEepromStatus;
                     }
                         break;
-                case 35:
+                case GUI_EEPROM_GROUPBOX_ENABLE:
                         gui_SetTabGroupBoxes[1].Visible = gui_EepromInfoTemp[ps_number].ShowEepromStatus;
                         break;
-                case 34:
+                case GUI_GROUPBOX_OPERATION_VISIBLE:
                         gui_SetTabGroupBoxes[0].Visible = gui_EepromInfoTemp[ps_number].Exist;
                         gui_SetTabGroupBoxes[1].Visible = gui_EepromInfoTemp[ps_number].ShowEepromStatus;
                         GUI_SetGroupBoxEnable();
@@ -482,7 +482,7 @@ namespace DorvaLix
                     cb_ShowEeprom02.Visible = gui_EepromInfoTemp[ps_number].Exist;
                         
                     break;
-                case 19:
+                case GUI_EDITS_OPERATION_SHOWDATA:
                     try
                     {
                         #region PS Exist
@@ -514,7 +514,7 @@ namespace DorvaLix
                         MessageBox.Show(ex.Message);
                     }
                     break;
-                case 20:
+                case GUI_EDITS_OPERATION_SAVE:
                     #region Save all settings to PS memory
                     // Here the trackbar positions, not the edit boxes, are taken as the values to
                     // save. They are divided by the scale back into volts before sending.
