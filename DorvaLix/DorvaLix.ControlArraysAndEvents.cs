@@ -147,15 +147,15 @@ namespace DorvaLix
             gui_SupplyTabEditCoeff[3, 3] = ed_TempB02;
             gui_SupplyTabEditCoeff[3, 4] = ed_TempR02;
 
-            gui_SupplyTabEditInfo[0] = ed_ManufName02;
-            gui_SupplyTabEditInfo[1] = ed_PSModel02;
-            gui_SupplyTabEditInfo[2] = ed_PSNominalOutput02;
-            gui_SupplyTabEditInfo[3] = ed_PSSerNumber02;
-            gui_SupplyTabEditInfo[4] = ed_PSLocation02;
-            gui_SupplyTabEditInfo[5] = ed_PSAppDate02;
-            gui_SupplyTabEditInfo[6] = ed_PSAppRevision02;
-            gui_SupplyTabEditInfo[7] = ed_PSID02;
-            gui_SupplyTabEditInfo[8] = ed_PSRevision02;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_MANUFNAME] = ed_ManufName02;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_PSMODEL] = ed_PSModel02;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_NOMOUTPUT] = ed_PSNominalOutput02;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_SERNUM] = ed_PSSerNumber02;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_PSLOC] = ed_PSLocation02;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_MANUFDATE] = ed_PSAppDate02;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_MANUFREV] = ed_PSAppRevision02;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_PSADDRESS] = ed_PSID02;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_PMBUSREV] = ed_PSRevision02;
 
             // Index 0 of gui_SetTabEdits is left unassigned here.
             gui_SetTabEdits[1] = ed_PSVoltDef02;
@@ -417,7 +417,7 @@ namespace DorvaLix
             if (gui_TabEntered == sender) return;
             gui_TabEntered = sender;
             tm_PSOperations.Stop();
-            for (byte i = 0; i < 16; i++)
+            for (byte i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
             {
                 // Both operations run for every one of the 16 supplies before the snapshot below,
                 // so the snapshot reflects the refreshed controls.
@@ -626,7 +626,7 @@ namespace DorvaLix
             int i;
             // The change flags are cleared first, so the library's call starts from no reported
             // changes for all 16 supplies.
-            for (i = 0; i < 16; i++)
+            for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
             {
                 gui_StatusChange.ConnectionChange[i] = false;
                 gui_StatusChange.ExistsChange[i] = false;
@@ -635,7 +635,7 @@ namespace DorvaLix
             {
                 // Connection and Exists are copied for all 16 supplies together, not only the
                 // changed ones. The info refresh then runs once.
-                for (i = 0; i < 16; i++)
+                for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
                 {
                     gui_EepromInfoTemp[i].Connection = gui_StatusChange.Connection[i];
                     gui_EepromInfoTemp[i].Exist = gui_StatusChange.Exists[i];

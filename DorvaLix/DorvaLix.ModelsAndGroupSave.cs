@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using USB_Adapter_Driver;
+using GaltaVo;
 
 namespace DorvaLix
 {
@@ -286,7 +287,7 @@ namespace DorvaLix
 
             // Clears all 16 slots first, so entries at pss and beyond never keep data from an
             // earlier call.
-            for (i = 0; i < 16; i++)
+            for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
             {
                 gui_GroupCommandStruct[i].output = 0;
                 gui_GroupCommandStruct[i].ps = 0;
@@ -294,7 +295,7 @@ namespace DorvaLix
                 gui_GroupCommandStruct[i].volt_max = 0;
             }
 
-            for (i = 0; i < 16; i++)
+            for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
             {
                 if (gui_GroupTabChecBoxes[i, (int)CHECKBOXES.PS_GROUP_CONTROL_CB].Enabled)
                 {
@@ -306,9 +307,9 @@ namespace DorvaLix
 
                         if (gui_EepromInfoTemp[i].OutputStatus)
                         {
-                            // 128 sets only the top bit of the output byte to mean "output on". 0
-                            // means off.
-                            gui_GroupCommandStruct[pss].output = 128;
+                            // DEVICE_ON sets only the top bit of the output byte to mean "output
+                            // on". 0 means off.
+                            gui_GroupCommandStruct[pss].output = GarrizaDllClass.DEVICE_ON;
                         }
                         else
                         {
@@ -405,8 +406,8 @@ namespace DorvaLix
                     // Only the first pss slots hold grouped supplies. The count tells the adapter
                     // how many entries to use.
                     garrizaRet = garriza_DllClass.GARRIZA_GroupCommand(pss, gui_GroupCommandStruct);
-                    // Any status other than the enum's default value is treated as failure.
-                    if (garrizaRet != default(USB_Adapter.Status))
+                    // Any status other than success is treated as failure.
+                    if (garrizaRet != USB_Adapter.Status.StatusSuccess)
                     {
                         MessageBox.Show("Multi supply control error. \nCommand failed, please retry", "");
                         stat0 = false;
@@ -424,7 +425,7 @@ namespace DorvaLix
                 // The edit and checkbox values for all 16 rows are stored only after the adapter
                 // accepted the command. Each row's output state is also copied into the working
                 // copy.
-                for (i = 0; i < 16; i++)
+                for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
                 {
                     this.gui_TabGroupEditBoxesValue[i, 0] = gui_GroupTabEdits[i, (int)EDITBOXES.VOLT_GROUP_TAB_ED].Text;
                     this.gui_TabGroupEditBoxesValue[i, 1] = gui_GroupTabEdits[i, (int)EDITBOXES.CURR_GROUP_TAB_ED].Text;

@@ -531,15 +531,13 @@ namespace DorvaLix
 
           
 
-            // This loop uses a fixed bound of 8 for gui_InformationMatrix, separate from
-            // GUI_STATUS_ERRORS_NUMBER.
-            for (int errors = 0; errors < 8; errors++)
+            for (int typeIndex = 0; typeIndex < GUI_DLL_PSTYPES_NUMBER; typeIndex++)
             {
 
-                gui_InformationMatrix[errors].Current = new FISICAL_VALUE();
-                gui_InformationMatrix[errors].Temperature = new FISICAL_VALUE();
-                gui_InformationMatrix[errors].VoltageMonit = new FISICAL_VALUE();
-                gui_InformationMatrix[errors].VoltageProgr = new FISICAL_VALUE();
+                gui_InformationMatrix[typeIndex].Current = new FISICAL_VALUE();
+                gui_InformationMatrix[typeIndex].Temperature = new FISICAL_VALUE();
+                gui_InformationMatrix[typeIndex].VoltageMonit = new FISICAL_VALUE();
+                gui_InformationMatrix[typeIndex].VoltageProgr = new FISICAL_VALUE();
 
             }
           

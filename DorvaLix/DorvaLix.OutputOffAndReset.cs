@@ -14,7 +14,7 @@ namespace DorvaLix
         private void bn_GroupCancel_Click(object sender, System.EventArgs e)
         {
             // Load saved edit box tab settings
-            for (int g = 0; g < 16; g++)
+            for (int g = 0; g < GUI_PS_ADDRESS_NUMBER; g++)
             {
                 // Columns 2 and 3 of each group row are restored from the two saved values per
                 // supply, columns 0 and 1 of the saved array; rows run 0 to 15, one per supply, so

@@ -64,7 +64,7 @@ namespace DorvaLix
 
             // Faults are cleared on every unit that exists out of the 16 slots. The error and
             // status values are reset in both copies so that they stay equal.
-            for (byte i = 0; i < 16; i++)
+            for (byte i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
             {
                 if (gui_EepromInfo[i].Exist == true)
                 {
@@ -143,10 +143,10 @@ namespace DorvaLix
             #region Address
             string s;
             GUI_AddressConvertToString(gui_EepromInfoTemp[ps_number].Address, out s);
-            gui_SupplyTabEditInfo[7].Text = s;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_PSADDRESS].Text = s;
             #endregion
             #region ID
-            gui_SupplyTabEditInfo[0].Text = gui_EepromInfoTemp[ps_number].ID;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_MANUFNAME].Text = gui_EepromInfoTemp[ps_number].ID;
             #endregion
             #region Revision
             // The revision text is taken up to the first space and read as an integer. It is shown
@@ -157,25 +157,25 @@ namespace DorvaLix
                     int hi = ii / 16;
                     int lo = ii % 16;
                     str = hi.ToString() + "." + lo.ToString();
-            gui_SupplyTabEditInfo[8].Text = str;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_PMBUSREV].Text = str;
             #endregion
             #region Model
-            gui_SupplyTabEditInfo[1].Text = gui_EepromInfoTemp[ps_number].ModelString;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_PSMODEL].Text = gui_EepromInfoTemp[ps_number].ModelString;
             #endregion
             #region Nominal
-            gui_SupplyTabEditInfo[2].Text = gui_EepromInfoTemp[ps_number].NominalString;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_NOMOUTPUT].Text = gui_EepromInfoTemp[ps_number].NominalString;
             #endregion
             #region ManufRev
-            gui_SupplyTabEditInfo[6].Text = gui_EepromInfoTemp[ps_number].ManufRevision;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_MANUFREV].Text = gui_EepromInfoTemp[ps_number].ManufRevision;
             #endregion
             #region Location
-            gui_SupplyTabEditInfo[4].Text = gui_EepromInfoTemp[ps_number].Location;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_PSLOC].Text = gui_EepromInfoTemp[ps_number].Location;
             #endregion
             #region Date
-            gui_SupplyTabEditInfo[5].Text = gui_EepromInfoTemp[ps_number].ManufDate;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_MANUFDATE].Text = gui_EepromInfoTemp[ps_number].ManufDate;
             #endregion
             #region Serial #
-            gui_SupplyTabEditInfo[3].Text = gui_EepromInfoTemp[ps_number].SerialN;
+            gui_SupplyTabEditInfo[GUI_INFO_INDEX_SERNUM].Text = gui_EepromInfoTemp[ps_number].SerialN;
             #endregion
             #endregion
             #region Coeffitients
@@ -285,7 +285,7 @@ namespace DorvaLix
             // This scans the 8 rows of the information matrix and stops at the first row whose
             // power and voltage both match. If no row matches, type_ind stays 0, so an unknown
             // model silently takes row 0's limits.
-            for (i = 0; fl == true && i < 8; i++)
+            for (i = 0; fl == true && i < GUI_DLL_PSTYPES_NUMBER; i++)
             {
                 if (gui_EepromInfo[ps_number].ModelPower == gui_InformationMatrix[i].ModelPower
                 && gui_EepromInfo[ps_number].ModelVolt == gui_InformationMatrix[i].ModelVolt)
@@ -311,7 +311,7 @@ namespace DorvaLix
             if (volt < gui_InformationMatrix[type_ind].VoltageProgr.Minimum
                     || volt > gui_InformationMatrix[type_ind].VoltageProgr.Maximum)
             {
-                error = 5;
+                error = GUI_GRCOM_ERROR_RANGE;
                 ok = false;
             }
             return ok;
@@ -326,7 +326,7 @@ namespace DorvaLix
                 {
                     if (gui_GroupTabEdits[ps_number, edit_number].Text == "")
                     {
-                        error = 4;
+                        error = GUI_GRCOM_ERROR_EMPTY;
                         ok = false;
                     }
                     if (ok == true)
@@ -340,7 +340,7 @@ namespace DorvaLix
                     // Text that does not parse is shown as not valid and fails the check like an
                     // empty field, so the row is not sent.
                     MessageBox.Show(ex.Message + "\nGUI_VoltEditCheck: Data not valid");
-                    error = 4;
+                    error = GUI_GRCOM_ERROR_EMPTY;
                     ok = false;
                 }
             
@@ -352,15 +352,15 @@ namespace DorvaLix
             bool ok = true;
             double def = 0;
             double nom = 0;
-            ok = GUI_VoltEditCheck(ps_number, 2, out def, ref error);
+            ok = GUI_VoltEditCheck(ps_number, (int)EDITBOXES.VOLT_GROUP_TAB_ED, out def, ref error);
             if (ok == true)
             {
-                ok = GUI_VoltEditCheck(ps_number, 3, out nom, ref error);
+                ok = GUI_VoltEditCheck(ps_number, (int)EDITBOXES.CURR_GROUP_TAB_ED, out nom, ref error);
             }
             // The default voltage may not exceed the maximum. Equal values pass the check.
             if (ok == true && def > nom)
             {
-                error = 3;
+                error = GUI_GRCOM_ERROR_MAX;
                 ok = false;
             }
             if (ok == true)
@@ -387,7 +387,7 @@ namespace DorvaLix
                     // ps_number is reused as the loop counter, so the argument passed in is
                     // ignored for this operation. Every enabled and checked row among the 16 is
                     // validated and sent.
-                    for (ps_number = 0; ps_number < 16; ps_number++)
+                    for (ps_number = 0; ps_number < GUI_PS_ADDRESS_NUMBER; ps_number++)
                     {
                         if (gui_GroupTabChecBoxes[ps_number, 1].Enabled == true
                         && gui_GroupTabChecBoxes[ps_number, 1].Checked == true)
@@ -445,7 +445,7 @@ namespace DorvaLix
                 #endregion
                 #region Select or deselect all PS in group settings
                 case GUI_GROUPB_OPERATION_ENABLE:
-                    for (ps_number = 0; ps_number < 16; ps_number++)
+                    for (ps_number = 0; ps_number < GUI_PS_ADDRESS_NUMBER; ps_number++)
                     {
                         gui_GroupTabChecBoxes[ps_number, 0].Enabled = gui_EepromInfoTemp[ps_number].Exist;
                         gui_GroupTabChecBoxes[ps_number, 1].Enabled = gui_EepromInfoTemp[ps_number].Exist;

@@ -616,7 +616,7 @@ namespace DorvaLix
 
              // A zero result means the adapter was found. Any other value is treated as "device
              // not found"; the code does not tell different failure codes apart.
-             result = garriza_DllClass.GARRIZA_DeviceInitialize(100, false);
+             result = garriza_DllClass.GARRIZA_DeviceInitialize(GarrizaDllClass.ADAPTER_SPEED100, false);
              bool deviceFound = (result == 0);
 
              if (deviceFound)
