@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.IO.Ports;
 
 namespace DorvaLix
 {
@@ -379,20 +378,20 @@ namespace DorvaLix
                 trk_VoltMax.Value = Value;
                 // The stored value is replaced by the snapped step converted back to volts. With a
                 // coefficient of 10, 12.34 V is stored back as 12.3 V.
-                gui_EepromInfo[ps_number].VoltMax = (float)Value / (float)gui_SetTabTrakCoeff;
+                gui_EepromInfo[ps_number].VoltMax = (float)Value / gui_SetTabTrakCoeff;
 
                 trk_VoltDef.Minimum = (int)(gui_InformationMatrix[j].VoltageProgr.Minimum * gui_SetTabTrakCoeff);
                 trk_VoltDef.Maximum = (int)(gui_InformationMatrix[j].VoltageProgr.Maximum * gui_SetTabTrakCoeff);
                 GUI_TrakValueSet(trk_VoltDef, (int)(float)(gui_EepromInfo[ps_number].VoltDef * gui_SetTabTrakCoeff), out Value);
                 trk_VoltDef.Value = Value;
-                gui_EepromInfo[ps_number].VoltDef = (float)Value / (float)gui_SetTabTrakCoeff;
+                gui_EepromInfo[ps_number].VoltDef = (float)Value / gui_SetTabTrakCoeff;
 
                 // The range labels are derived from the trackbars, not from the matrix, so they
                 // show the truncated limits actually in use.
-                ed_VoltMaxMin02.Text = ((float)trk_VoltMax.Minimum / (float)gui_SetTabTrakCoeff).ToString("F01") + "v";
-                ed_VoltMaxMax02.Text = ((float)trk_VoltMax.Maximum / (float)gui_SetTabTrakCoeff).ToString("F01") + "v";
-                ed_VoltDefMin02.Text = ((float)trk_VoltDef.Minimum / (float)gui_SetTabTrakCoeff).ToString("F01") + "v";
-                ed_VoltDefMax02.Text = ((float)trk_VoltDef.Maximum / (float)gui_SetTabTrakCoeff).ToString("F01") + "v";
+                ed_VoltMaxMin02.Text = ((float)trk_VoltMax.Minimum / gui_SetTabTrakCoeff).ToString("F01") + "v";
+                ed_VoltMaxMax02.Text = ((float)trk_VoltMax.Maximum / gui_SetTabTrakCoeff).ToString("F01") + "v";
+                ed_VoltDefMin02.Text = ((float)trk_VoltDef.Minimum / gui_SetTabTrakCoeff).ToString("F01") + "v";
+                ed_VoltDefMax02.Text = ((float)trk_VoltDef.Maximum / gui_SetTabTrakCoeff).ToString("F01") + "v";
                 // These two boxes show gui_EepromInfoTemp, not the gui_EepromInfo values adjusted
                 // above.
                 ed_PSVoltMax02.Text = gui_EepromInfoTemp[ps_number].VoltMax.ToString("F01");
@@ -597,7 +596,7 @@ namespace DorvaLix
             int i = cb_PSSelectPS.SelectedIndex;
             if (i >= 0)
             {
-                string str = (cb_PSSelectPS.SelectedItem.ToString());
+                string str = cb_PSSelectPS.SelectedItem.ToString();
                 GUI_AddressConvertToByte(str, out gui_PSSelected);
 
                 // The check boxes come from the working copy for the newly selected supply, so
@@ -653,7 +652,7 @@ namespace DorvaLix
             int i = cb_PSSelectMS.SelectedIndex;
             if (i >= 0)
             {
-                string str = (cb_PSSelectMS.SelectedItem.ToString());
+                string str = cb_PSSelectMS.SelectedItem.ToString();
                 GUI_AddressConvertToByte(str, out gui_PSSelected);
                 // TrakShow must run before the edit operations because it may rewrite the stored
                 // VoltMax and VoltDef.

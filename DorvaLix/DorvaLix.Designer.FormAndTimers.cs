@@ -1,10 +1,3 @@
-using System;
-using System.Drawing;
-using System.ComponentModel;
-using System.Windows.Forms;
-
-using Int4 = System.Int32;
-
 namespace DorvaLix
 {
     public partial class DorvaLix : System.Windows.Forms.Form

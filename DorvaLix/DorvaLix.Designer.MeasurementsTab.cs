@@ -2,7 +2,6 @@
 
 namespace DorvaLix
 {
-    using System;
     using System.Windows.Forms;
 
     public partial class DorvaLix : Form

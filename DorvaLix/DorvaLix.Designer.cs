@@ -1,7 +1,4 @@
-using System;
 using System.Windows.Forms;
-using System.ComponentModel;
-using System.Drawing;
 
 namespace DorvaLix
 {

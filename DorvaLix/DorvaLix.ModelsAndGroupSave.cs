@@ -326,10 +326,10 @@ namespace DorvaLix
                             // Swaps the two bytes of the AD count before storing it, e.g. 0x1234
                             // becomes 0x3412. The command struct therefore holds the opposite byte
                             // order to the converted value.
-                            gui_GroupCommandStruct[pss].volt_max = (ushort)(((voltage & 0xff) << 8) | ((voltage & 0xff00) >> 8)); ;
+                            gui_GroupCommandStruct[pss].volt_max = (ushort)(((voltage & 0xff) << 8) | ((voltage & 0xff00) >> 8));
 
                             GUI_ADCountVoltProgramming(i, gui_EepromInfoTemp[i].VoltDef, out voltage);
-                            gui_GroupCommandStruct[pss].volt_def = (ushort)(((voltage & 0xff) << 8) | ((voltage & 0xff00) >> 8)); ;
+                            gui_GroupCommandStruct[pss].volt_def = (ushort)(((voltage & 0xff) << 8) | ((voltage & 0xff00) >> 8));
                         }
 
                         // pss counts a checked supply even when its settings failed the check.

@@ -1,8 +1,6 @@
 using System;
 using System.Drawing;
-using System.Linq;
 using System.Windows.Forms;
-using System.Reflection;
 using GaltaVo;
 
 
@@ -22,8 +20,7 @@ namespace DorvaLix
             byte tempadr = 0x08;
             for (i = 0; i < 4; i++)
             {
-                // Convert.ToString("1") is just "1", so this tests each character for exactly "1".
-                if (adr_s.Substring(i, 1) == Convert.ToString("1"))
+                if (adr_s.Substring(i, 1) == "1")
                 {
                     adr_b |= tempadr;
                 }
@@ -356,7 +353,7 @@ namespace DorvaLix
         {   bool verify=true;
             garriza_DllClass.GARRIZA_ErrorCodToMessage(dll_result, out msg);
 
-           if(dll_result!=(int)GaltaVo.LBD_RESULT.LBD_OK)
+           if(dll_result!=(int)LBD_RESULT.LBD_OK)
            {
                  verify=false;
 
@@ -475,25 +472,18 @@ namespace DorvaLix
             msg = msg + txt;
 
             // The message is copied into a local for the closure passed to Invoke.
-            var localMessage = "";
-            localMessage += msg;
+            var localMessage = msg;
 
             
             if (lbox_Alarms != null)
             {
-                if (lbox_Alarms != null)
+                // Invoke marshals the insert onto the UI thread, so this can be called from the
+                // polling thread. It blocks until the UI thread runs it.
+                lbox_Alarms.Invoke(new MethodInvoker(() =>
                 {
-                    if (lbox_Alarms != null)
-                    {
-                        // Invoke marshals the insert onto the UI thread, so this can be called
-                        // from the polling thread. It blocks until the UI thread runs it.
-                        lbox_Alarms.Invoke(new MethodInvoker(() =>
-                        {
-                            lbox_Alarms.Items.Insert(0, localMessage);
-                            
-                        }));
-                    }
-                }
+                    lbox_Alarms.Items.Insert(0, localMessage);
+                    
+                }));
             }
         }
         /// <summary>
@@ -557,7 +547,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
             // Turns a raw count into a value with the unit's calibration: X = (Y / 10^C - B) / A.
             // With A=2, B=1, C=2 and Y=500: 500/100=5, 5-1=4, 4/2=2. A coefficient A of 0 gives
             // infinity or NaN, not an exception. The method always returns true.
-            X = (double)(((double)Y/Math.Pow(10,C)-B)/A);
+            X = (Y / Math.Pow(10, C) - B) / A;
 
             return result;
         }
@@ -568,7 +558,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
             double B = gui_EepromInfo[ps_number].CoeffVoltMon[(int)LBD_CURRMON.LBD_CURRMON_T];
             double C = gui_EepromInfo[ps_number].CoeffVoltMon[(int)LBD_CURRMON.LBD_CURRMON_FS];
              // Same formula as programming, but uses the monitoring coefficients.
-             X = (double)(((double)Y / Math.Pow(10, C) - B) / A);
+             X = (Y / Math.Pow(10, C) - B) / A;
 
             return result;
         }
@@ -594,7 +584,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
                 GUI_SettingsEditsOperations(gui_PSSelected, GUI_EDITS_OPERATION_SHOWDATA);
             }
             // 0xFF is checked first so that the array is not indexed with 255.
-            if ((gui_PSSelected != 0xFF) && (gui_EepromInfoTemp[(int)gui_PSSelected].Connection == (int)LBD_CONNECTION.LBD_CONNECTION_OPEN))
+            if ((gui_PSSelected != 0xFF) && (gui_EepromInfoTemp[gui_PSSelected].Connection == (int)LBD_CONNECTION.LBD_CONNECTION_OPEN))
             {
                 GUI_ChecBoxTextSet(cb_Filter02, gui_EepromInfoTemp[gui_PSSelected].FilterStatus, "Filter ON", "Filter OFF");
     
@@ -854,7 +844,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
 
             if (PSalert != 0)
             {
-                for (byte i = 0; i < (byte)GUI_PS_ADDRESS_NUMBER; i++)
+                for (byte i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
                 {
                     if (gui_EepromInfoTemp[i].Exist)
                     {
@@ -1044,7 +1034,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
             double A = gui_EepromInfo[ps_number].CoeffCurrent[(int)LBD_CURRMON.LBD_CURRMON_B];
             double B = gui_EepromInfo[ps_number].CoeffCurrent[(int)LBD_CURRMON.LBD_CURRMON_T];
             double C = gui_EepromInfo[ps_number].CoeffCurrent[(int)LBD_CURRMON.LBD_CURRMON_FS];
-            X = (double)(((double)Y / Math.Pow(10,C) - B) / A);
+            X = (Y / Math.Pow(10, C) - B) / A;
 
             return result;
 
@@ -1056,7 +1046,7 @@ private bool GUI_DACountVoltProgramming(byte ps_number, ushort Y, out double X)
             double A = gui_EepromInfo[ps_number].CoeffTemp[(int)LBD_CURRMON.LBD_CURRMON_B];
             double B = gui_EepromInfo[ps_number].CoeffTemp[(int)LBD_CURRMON.LBD_CURRMON_T];
             double C = gui_EepromInfo[ps_number].CoeffTemp[(int)LBD_CURRMON.LBD_CURRMON_FS];
-            X = (double)(((double)Y / Math.Pow(10, C) - B) / A);
+            X = (Y / Math.Pow(10, C) - B) / A;
 
             return result;
            

@@ -1,7 +1,5 @@
 namespace DorvaLix
 {
-    using System;
-    using System.IO.Ports;
     using System.Windows.Forms;
 
     public partial class DorvaLix : Form

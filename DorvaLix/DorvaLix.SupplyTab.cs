@@ -669,9 +669,7 @@ namespace DorvaLix
             if (trk_VoltMax.Value - trk_VoltMax.SmallChange > trk_VoltMax.Minimum)
             {
                 int val_max = trk_VoltMax.Value - trk_VoltMax.SmallChange;
-                // This is integer division when gui_SetTabTrakCoeff is an integer, so the fraction
-                // is lost before the cast to float.
-                float v = (float)(val_max / gui_SetTabTrakCoeff);
+                float v = val_max / gui_SetTabTrakCoeff;
                 if (v >= gui_EepromInfoTemp[gui_PSSelected].VoltDef)
                 {
                     trk_VoltMax.Value = val_max;
@@ -681,7 +679,7 @@ namespace DorvaLix
                 else
                 {
                     val_max = (int)(float)(gui_EepromInfoTemp[gui_PSSelected].VoltDef * gui_SetTabTrakCoeff);
-                    v = trk_VoltDef.Value / (float)gui_SetTabTrakCoeff;
+                    v = trk_VoltDef.Value / gui_SetTabTrakCoeff;
                     // When the step would go below the default, the maximum is set equal to the
                     // default's trackbar position.
                     trk_VoltMax.Value = trk_VoltDef.Value;
@@ -693,7 +691,6 @@ namespace DorvaLix
 
         private void bn_MaxPlus02_Click(object sender, EventArgs e)
         {
-            float v = (float)trk_VoltMax.Value / gui_SetTabTrakCoeff;
             // The guard checks only Value < Maximum. If the remaining room is smaller than
             // SmallChange, the setter throws.
             if (trk_VoltMax.Value < trk_VoltMax.Maximum)
@@ -701,7 +698,7 @@ namespace DorvaLix
                 trk_VoltMax.Value += trk_VoltMax.SmallChange;
             }
 
-            v = (float)trk_VoltMax.Value / gui_SetTabTrakCoeff;
+            float v = (float)trk_VoltMax.Value / gui_SetTabTrakCoeff;
             gui_EepromInfoTemp[gui_PSSelected].VoltMax = v;
             ed_PSVoltMax02.Text = v.ToString("F01");
         }
@@ -710,7 +707,7 @@ namespace DorvaLix
         {
             if (trk_VoltMax.Value > trk_VoltMax.Minimum)
             {
-                float v = (float)((trk_VoltMax.Value - trk_VoltMax.SmallChange) / gui_SetTabTrakCoeff);
+                float v = (trk_VoltMax.Value - trk_VoltMax.SmallChange) / gui_SetTabTrakCoeff;
                 if (v >= gui_EepromInfoTemp[gui_PSSelected].VoltDef)
                 {
                     trk_VoltMax.Value -= trk_VoltMax.SmallChange;
@@ -722,7 +719,7 @@ namespace DorvaLix
 
         private void trk_VoltMax_Scroll(object sender, EventArgs e)
         {
-            float v = (float)(trk_VoltMax.Value / gui_SetTabTrakCoeff);
+            float v = trk_VoltMax.Value / gui_SetTabTrakCoeff;
             if (v >= gui_EepromInfoTemp[gui_PSSelected].VoltDef)
             {
                 gui_EepromInfoTemp[gui_PSSelected].VoltMax = v;

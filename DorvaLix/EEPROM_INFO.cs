@@ -1,5 +1,4 @@
 using System;
-using USB_Adapter_Driver;
 
 namespace DorvaLix
 {

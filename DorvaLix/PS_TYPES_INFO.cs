@@ -1,7 +1,3 @@
-using System.Windows.Forms;
-using DorvaLix;
-using USB_Adapter_Driver;
-
 namespace DorvaLix
 {
    /// <summary>
