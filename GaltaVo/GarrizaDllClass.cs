@@ -304,10 +304,7 @@ namespace GaltaVo
                 Output = "";
                 int Result;
 
-                int charIndex;
                 byte[] response = new byte[MFR_OUTPUT_COMMAND_LENGTH];
-                response = new byte[MFR_OUTPUT_COMMAND_LENGTH];
-                for (charIndex = 0; charIndex < MFR_OUTPUT_COMMAND_LENGTH; charIndex++) response[charIndex] = 0;
                 try
                 {
                     System.Threading.Thread.Sleep(COMMAND_REPEAT_DELAY);
@@ -855,7 +852,7 @@ namespace GaltaVo
                 try
                 {
                     USB_Adapter.Status retValue = UsbAdapter.i2cRead(address, READ_STATUS_COMMAND, READ_STATUS_COMMAND_LENGTH, ref response);
-                    if (retValue == USB_Adapter_Driver.USB_Adapter.Status.StatusSuccess)
+                    if (retValue == USB_Adapter.Status.StatusSuccess)
                     {
                         Status = response[0];
                     }
@@ -879,7 +876,7 @@ namespace GaltaVo
         {
             lock (mLockObject)
             {
-                USB_Adapter_Driver.USB_Adapter.Status UsbStatus = USB_Adapter_Driver.USB_Adapter.Status.StatusSuccess;
+                USB_Adapter.Status UsbStatus = USB_Adapter.Status.StatusSuccess;
                 int Result;
 
                 int charIndex;
@@ -1260,7 +1257,7 @@ namespace GaltaVo
                     StatusChange.ExistsChange[i] = false;
                     string tmpSN;
                     // i | 0x10 maps indexes 0..15 to addresses 0x10..0x1F.
-                    Result = GARRIZA_SerialNumberGet((byte)((byte)i | 0x10), out tmpSN);
+                    Result = GARRIZA_SerialNumberGet((byte)(i | 0x10), out tmpSN);
                     // Any result other than success counts as the unit being absent, including
                     // ERROR_RESPONSE from an exception.
                     if (Result == DLL_SUCCESS)
