@@ -233,7 +233,7 @@ namespace DorvaLix
             this.Controls.Add(this.cb_LogFile02);
             this.Controls.Add(this.ed_DllVersion); // version
             this.Controls.Add(lb_dbgRowData);
-            this.Controls.Add(this.cb_PSSelectMsm);
+            this.Controls.Add(this.tab_Pages);
             this.Controls.Add(this.bn_Close);
             this.Name = "DorvaLix";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -291,7 +291,7 @@ namespace DorvaLix
             this.gb_Msm08.PerformLayout();
             this.gb_Msm06.ResumeLayout(false);
             this.gb_Msm06.PerformLayout();
-            this.cb_PSSelectMsm.ResumeLayout(false);
+            this.tab_Pages.ResumeLayout(false);
             this.tab_GroupCommand.ResumeLayout(false);
             this.tab_GroupCommand.PerformLayout();
             this.ResumeLayout(false);

@@ -616,16 +616,16 @@ private void InitializeComponentPart3()
 			lb_dbgRowData.TabIndex = 286;
 			lb_dbgRowData.Visible = false;
 			// 
-			// cb_PSSelectMsm
+			// tab_Pages
 			// 
-			cb_PSSelectMsm.Controls.Add(Measurements);
-			cb_PSSelectMsm.Controls.Add(Supply02);
-			cb_PSSelectMsm.Controls.Add(tab_GroupCommand);
-			cb_PSSelectMsm.Location = new System.Drawing.Point(0, 0);
-			cb_PSSelectMsm.Name = "cb_PSSelectMsm";
-			cb_PSSelectMsm.SelectedIndex = 0;
-			cb_PSSelectMsm.Size = new System.Drawing.Size(1137, 729);
-			cb_PSSelectMsm.TabIndex = 10;
+			tab_Pages.Controls.Add(Measurements);
+			tab_Pages.Controls.Add(Supply02);
+			tab_Pages.Controls.Add(tab_GroupCommand);
+			tab_Pages.Location = new System.Drawing.Point(0, 0);
+			tab_Pages.Name = "tab_Pages";
+			tab_Pages.SelectedIndex = 0;
+			tab_Pages.Size = new System.Drawing.Size(1137, 729);
+			tab_Pages.TabIndex = 10;
 			// 
 			// tab_GroupCommand
 			// 

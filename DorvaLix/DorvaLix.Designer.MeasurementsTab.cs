@@ -127,8 +127,8 @@ namespace DorvaLix
             //
             // gb_Buttons02
             //
-            this.gb_Buttons02.Controls.Add(this.button2);
-            this.gb_Buttons02.Controls.Add(this.button1);
+            this.gb_Buttons02.Controls.Add(this.bn_OutputOn02);
+            this.gb_Buttons02.Controls.Add(this.bn_OutputOff02);
             this.gb_Buttons02.Controls.Add(this.bn_Save02);
             this.gb_Buttons02.Controls.Add(this.bn_Cancel02);
             this.gb_Buttons02.Location = new System.Drawing.Point(689, 590);
@@ -137,29 +137,29 @@ namespace DorvaLix
             this.gb_Buttons02.TabIndex = 153;
             this.gb_Buttons02.TabStop = false;
             //
-            // button2
+            // bn_OutputOn02
             //
-            this.button2.BackColor = System.Drawing.SystemColors.Control;
-            this.button2.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.button2.Location = new System.Drawing.Point(279, 26);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(97, 35);
-            this.button2.TabIndex = 154;
-            this.button2.Text = "Output ON";
-            this.button2.UseVisualStyleBackColor = false;
-            this.button2.Click += new System.EventHandler(this.cb_Output02_CheckedChanged);
+            this.bn_OutputOn02.BackColor = System.Drawing.SystemColors.Control;
+            this.bn_OutputOn02.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.bn_OutputOn02.Location = new System.Drawing.Point(279, 26);
+            this.bn_OutputOn02.Name = "bn_OutputOn02";
+            this.bn_OutputOn02.Size = new System.Drawing.Size(97, 35);
+            this.bn_OutputOn02.TabIndex = 154;
+            this.bn_OutputOn02.Text = "Output ON";
+            this.bn_OutputOn02.UseVisualStyleBackColor = false;
+            this.bn_OutputOn02.Click += new System.EventHandler(this.bn_OutputOn02_Click);
             //
-            // button1
+            // bn_OutputOff02
             //
-            this.button1.BackColor = System.Drawing.SystemColors.Control;
-            this.button1.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
-            this.button1.Location = new System.Drawing.Point(162, 26);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(108, 35);
-            this.button1.TabIndex = 153;
-            this.button1.Text = "Output OFF";
-            this.button1.UseVisualStyleBackColor = false;
-            this.button1.Click += new System.EventHandler(this.cb_OutputOff02_CheckedChanged);
+            this.bn_OutputOff02.BackColor = System.Drawing.SystemColors.Control;
+            this.bn_OutputOff02.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(177)));
+            this.bn_OutputOff02.Location = new System.Drawing.Point(162, 26);
+            this.bn_OutputOff02.Name = "bn_OutputOff02";
+            this.bn_OutputOff02.Size = new System.Drawing.Size(108, 35);
+            this.bn_OutputOff02.TabIndex = 153;
+            this.bn_OutputOff02.Text = "Output OFF";
+            this.bn_OutputOff02.UseVisualStyleBackColor = false;
+            this.bn_OutputOff02.Click += new System.EventHandler(this.bn_OutputOff02_Click);
             //
             // bn_Save02
             //

@@ -80,8 +80,8 @@ namespace DorvaLix
             this.cb_PSSelectMS = new System.Windows.Forms.ComboBox();
             this.textBox4 = new System.Windows.Forms.TextBox();
             this.gb_Buttons02 = new System.Windows.Forms.GroupBox();
-            this.button2 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.bn_OutputOn02 = new System.Windows.Forms.Button();
+            this.bn_OutputOff02 = new System.Windows.Forms.Button();
             this.bn_Save02 = new System.Windows.Forms.Button();
             this.bn_Cancel02 = new System.Windows.Forms.Button();
             this.cb_Filter02 = new System.Windows.Forms.CheckBox();
@@ -217,7 +217,7 @@ namespace DorvaLix
             this.ed_CurVolt06 = new System.Windows.Forms.TextBox();
             this.ed_CurTemp06 = new System.Windows.Forms.TextBox();
             this.lb_dbgRowData = new System.Windows.Forms.ListBox();
-            this.cb_PSSelectMsm = new System.Windows.Forms.TabControl();
+            this.tab_Pages = new System.Windows.Forms.TabControl();
             this.tab_GroupCommand = new System.Windows.Forms.TabPage();
             this.label6 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
@@ -374,7 +374,7 @@ namespace DorvaLix
             this.gb_Msm09.SuspendLayout();
             this.gb_Msm08.SuspendLayout();
             this.gb_Msm06.SuspendLayout();
-            this.cb_PSSelectMsm.SuspendLayout();
+            this.tab_Pages.SuspendLayout();
             this.tab_GroupCommand.SuspendLayout();
             this.SuspendLayout();
             // 

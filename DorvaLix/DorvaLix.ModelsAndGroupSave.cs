@@ -428,7 +428,7 @@ namespace DorvaLix
                 for (i = 0; i < GUI_PS_ADDRESS_NUMBER; i++)
                 {
                     this.gui_TabGroupEditBoxesValue[i, 0] = gui_GroupTabEdits[i, (int)EDITBOXES.VOLT_GROUP_TAB_ED].Text;
-                    this.gui_TabGroupEditBoxesValue[i, 1] = gui_GroupTabEdits[i, (int)EDITBOXES.CURR_GROUP_TAB_ED].Text;
+                    this.gui_TabGroupEditBoxesValue[i, 1] = gui_GroupTabEdits[i, (int)EDITBOXES.VOLTMAX_GROUP_TAB_ED].Text;
                     this.gui_TabGroupCheckBoxesStatus[i, 0] = gui_GroupTabChecBoxes[i, (int)CHECKBOXES.OUTPUT_GROUP_TAB_CB].Checked;
                     this.gui_TabGroupCheckBoxesStatus[i, 1] = gui_GroupTabChecBoxes[i, (int)CHECKBOXES.PS_GROUP_CONTROL_CB].Checked;
                     gui_EepromInfoTemp[i].OutputStatus = gui_GroupTabChecBoxes[i, (int)CHECKBOXES.OUTPUT_GROUP_TAB_CB].Checked;

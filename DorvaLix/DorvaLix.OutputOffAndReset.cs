@@ -48,15 +48,13 @@ namespace DorvaLix
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void cb_OutputOff02_CheckedChanged(object sender, System.EventArgs e)
+        private void bn_OutputOff02_Click(object sender, System.EventArgs e)
         {
-            // Writes 40 into the connection counter whenever this box changes, checked or
-            // unchecked.
+            // Writes 40 into the connection counter at every click.
             this.gui_ConnectionCounter = 40;
 
             // Turns off the output of the currently selected supply only in the temporary
-            // settings, and does so on every change of the box, including when it is unchecked;
-            // the selected index must lie inside the temporary settings array.
+            // settings; the selected index must lie inside the temporary settings array.
             this.gui_EepromInfoTemp[this.gui_PSSelected].OutputStatus = false;
             // Sets the flag for the output change to be picked up elsewhere; this handler sends
             // nothing to the supply itself.

@@ -355,7 +355,7 @@ namespace DorvaLix
             ok = GUI_VoltEditCheck(ps_number, (int)EDITBOXES.VOLT_GROUP_TAB_ED, out def, ref error);
             if (ok == true)
             {
-                ok = GUI_VoltEditCheck(ps_number, (int)EDITBOXES.CURR_GROUP_TAB_ED, out nom, ref error);
+                ok = GUI_VoltEditCheck(ps_number, (int)EDITBOXES.VOLTMAX_GROUP_TAB_ED, out nom, ref error);
             }
             // The default voltage may not exceed the maximum. Equal values pass the check.
             if (ok == true && def > nom)
@@ -791,9 +791,9 @@ namespace DorvaLix
         {
         }
 
-        private void cb_Output02_CheckedChanged(object sender, EventArgs e)
+        private void bn_OutputOn02_Click(object sender, EventArgs e)
         {
-            // Every change forces OutputStatus to true, so this handler never requests a
+            // Every click sets OutputStatus to true, so this handler never requests a
             // switch-off. gui_ConnectionCounter is set to 40 here, and the switching itself is
             // deferred to GUI_OutputOperations through the flag.
             gui_ConnectionCounter = 40;

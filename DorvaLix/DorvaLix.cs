@@ -36,7 +36,7 @@ namespace DorvaLix
          /// </summary>
          enum EDITBOXES {
              VOLT_GROUP_TAB_ED = 2,
-             CURR_GROUP_TAB_ED = 3
+             VOLTMAX_GROUP_TAB_ED = 3
          }
 
          /// <summary>
@@ -339,7 +339,7 @@ namespace DorvaLix
          TextBox ed_CurVolt08;
          TextBox ed_CurTemp08;
          TextBox ed_CurCurrent08;
-         TabControl cb_PSSelectMsm;
+         TabControl tab_Pages;
          ListBox lbox_Alarms;
          CheckBox cb_ShowEeprom02;
          TabPage tab_GroupCommand;
@@ -542,8 +542,8 @@ namespace DorvaLix
          CheckBox cb_Group_OutpuitOff03;
          CheckBox cb_Group_OutpuitOff02;
          CheckBox cb_Group_OutpuitOff01;
-         Button button2;
-         Button button1;
+         Button bn_OutputOn02;
+         Button bn_OutputOff02;
 
          #endregion
          #region Constructor

@@ -86,7 +86,7 @@ namespace DorvaLix.Tests
 
         public void Select(string tab)
         {
-            OnUi(() => Field<TabControl>("cb_PSSelectMsm").SelectedTab = Field<TabPage>(tab));
+            OnUi(() => Field<TabControl>("tab_Pages").SelectedTab = Field<TabPage>(tab));
         }
 
         public static T WaitFor<T>(Func<T> probe, int seconds = 20)

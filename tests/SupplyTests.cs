@@ -194,9 +194,9 @@ namespace DorvaLix.Tests
             Bus bus = new Bus("one_unit.bus");
             using (RunningForm app = new RunningForm())
             {
-                app.Click("button1");
+                app.Click("bn_OutputOff02");
                 RunningForm.WaitFor(() => bus.Line("10 01") == "10 01 00");
-                app.Click("button2");
+                app.Click("bn_OutputOn02");
                 RunningForm.WaitFor(() => bus.Line("10 01") == "10 01 80");
             }
         }
